@@ -365,7 +365,7 @@ namespace IEC1107C_4P
 			this.read_btn = new System.Windows.Forms.Button();
 			this.st_lb = new System.Windows.Forms.Label();
 			this.progressBar1 = new System.Windows.Forms.ProgressBar();
-			this.serialport = new System.IO.Ports.SerialPort(this.components);
+			this.serialport = new ProbeSerialPort(this.components);
 			this.timerOut = new System.Windows.Forms.Timer(this.components);
 			this.openFileDialog1 = new System.Windows.Forms.OpenFileDialog();
 			this.p_4P.SuspendLayout();
@@ -4064,6 +4064,7 @@ namespace IEC1107C_4P
 		private System.Windows.Forms.Label label94;
 		private System.Windows.Forms.Label label96;
 		private System.Windows.Forms.Label label95;
+		private System.Windows.Forms.Panel panel4;
 		private System.Windows.Forms.Panel panel3;
 		private System.Windows.Forms.Label label73;
 		private System.Windows.Forms.Label label106;
@@ -4256,7 +4257,7 @@ namespace IEC1107C_4P
 		private System.Windows.Forms.Button read_btn;
 		private System.Windows.Forms.Label st_lb;
 		internal System.Windows.Forms.ProgressBar progressBar1;
-		internal System.IO.Ports.SerialPort serialport;
+		internal ProbeSerialPort serialport;
 		internal System.Windows.Forms.Timer timerOut;
 		internal System.Windows.Forms.OpenFileDialog openFileDialog1;
 		internal System.Windows.Forms.Label _4L75;

@@ -34,6 +34,550 @@ namespace IEC1107C_4P
         }
 
         /// <summary>
+        /// Same rule as _4_S35_Click, applied to b1.
+        /// </summary>
+        private void _4_S1_Click(object sender, EventArgs e)
+        {
+            if (b1 == 0)
+            {
+                _4_S1.BackColor = System.Drawing.Color.Green;
+            }
+
+            else if (b1 == 1)
+            {
+                _4_S1.BackColor = System.Drawing.Color.Red;
+            }
+        }
+
+        /// <summary>
+        /// Same rule as _4_S35_Click, applied to b2.
+        /// </summary>
+        private void _4_S2_Click(object sender, EventArgs e)
+        {
+            if (b2 == 0)
+            {
+                _4_S2.BackColor = System.Drawing.Color.Green;
+            }
+
+            else if (b2 == 1)
+            {
+                _4_S2.BackColor = System.Drawing.Color.Red;
+            }
+        }
+
+        /// <summary>
+        /// Same rule as _4_S35_Click, applied to b3.
+        /// </summary>
+        private void _4_S3_Click(object sender, EventArgs e)
+        {
+            if (b3 == 0)
+            {
+                _4_S3.BackColor = System.Drawing.Color.Green;
+            }
+
+            else if (b3 == 1)
+            {
+                _4_S3.BackColor = System.Drawing.Color.Red;
+            }
+        }
+
+        /// <summary>
+        /// Same rule as _4_S35_Click, applied to b4.
+        /// </summary>
+        private void _4_S4_Click(object sender, EventArgs e)
+        {
+            if (b4 == 0)
+            {
+                _4_S4.BackColor = System.Drawing.Color.Green;
+            }
+
+            else if (b4 == 1)
+            {
+                _4_S4.BackColor = System.Drawing.Color.Red;
+            }
+        }
+
+        /// <summary>
+        /// Same rule as _4_S35_Click, applied to b5.
+        /// </summary>
+        private void _4_S5_Click(object sender, EventArgs e)
+        {
+            if (b5 == 0)
+            {
+                _4_S5.BackColor = System.Drawing.Color.Green;
+            }
+
+            else if (b5 == 1)
+            {
+                _4_S5.BackColor = System.Drawing.Color.Red;
+            }
+        }
+
+        /// <summary>
+        /// Same rule as _4_S35_Click, applied to b6.
+        /// </summary>
+        private void _4_S6_Click(object sender, EventArgs e)
+        {
+            if (b6 == 0)
+            {
+                _4_S6.BackColor = System.Drawing.Color.Green;
+            }
+
+            else if (b6 == 1)
+            {
+                _4_S6.BackColor = System.Drawing.Color.Red;
+            }
+        }
+
+        /// <summary>
+        /// Same rule as _4_S35_Click, applied to b7.
+        /// </summary>
+        private void _4_S7_Click(object sender, EventArgs e)
+        {
+            if (b7 == 0)
+            {
+                _4_S7.BackColor = System.Drawing.Color.Green;
+            }
+
+            else if (b7 == 1)
+            {
+                _4_S7.BackColor = System.Drawing.Color.Red;
+            }
+        }
+
+        /// <summary>
+        /// Same rule as _4_S35_Click, applied to b8.
+        /// </summary>
+        private void _4_S8_Click(object sender, EventArgs e)
+        {
+            if (b8 == 0)
+            {
+                _4_S8.BackColor = System.Drawing.Color.Green;
+            }
+
+            else if (b8 == 1)
+            {
+                _4_S8.BackColor = System.Drawing.Color.Red;
+            }
+        }
+
+        /// <summary>
+        /// Same rule as _4_S35_Click, applied to b9.
+        /// </summary>
+        private void _4_S9_Click(object sender, EventArgs e)
+        {
+            if (b9 == 0)
+            {
+                _4_S9.BackColor = System.Drawing.Color.Green;
+            }
+
+            else if (b9 == 1)
+            {
+                _4_S9.BackColor = System.Drawing.Color.Red;
+            }
+        }
+
+        /// <summary>
+        /// Same rule as _4_S35_Click, applied to b10.
+        /// </summary>
+        private void _4_S10_Click(object sender, EventArgs e)
+        {
+            if (b10 == 0)
+            {
+                _4_S10.BackColor = System.Drawing.Color.Green;
+            }
+
+            else if (b10 == 1)
+            {
+                _4_S10.BackColor = System.Drawing.Color.Red;
+            }
+        }
+
+        /// <summary>
+        /// Same rule as _4_S35_Click, applied to b11.
+        /// </summary>
+        private void _4_S11_Click(object sender, EventArgs e)
+        {
+            if (b11 == 0)
+            {
+                _4_S11.BackColor = System.Drawing.Color.Green;
+            }
+
+            else if (b11 == 1)
+            {
+                _4_S11.BackColor = System.Drawing.Color.Red;
+            }
+        }
+
+        /// <summary>
+        /// Same rule as _4_S35_Click, applied to b12.
+        /// </summary>
+        private void _4_S12_Click(object sender, EventArgs e)
+        {
+            if (b12 == 0)
+            {
+                _4_S12.BackColor = System.Drawing.Color.Green;
+            }
+
+            else if (b12 == 1)
+            {
+                _4_S12.BackColor = System.Drawing.Color.Red;
+            }
+        }
+
+        /// <summary>
+        /// Same rule as _4_S35_Click, applied to b13.
+        /// </summary>
+        private void _4_S13_Click(object sender, EventArgs e)
+        {
+            if (b13 == 0)
+            {
+                _4_S13.BackColor = System.Drawing.Color.Green;
+            }
+
+            else if (b13 == 1)
+            {
+                _4_S13.BackColor = System.Drawing.Color.Red;
+            }
+        }
+
+        /// <summary>
+        /// Same rule as _4_S35_Click, applied to b14.
+        /// </summary>
+        private void _4_S14_Click(object sender, EventArgs e)
+        {
+            if (b14 == 0)
+            {
+                _4_S14.BackColor = System.Drawing.Color.Green;
+            }
+
+            else if (b14 == 1)
+            {
+                _4_S14.BackColor = System.Drawing.Color.Red;
+            }
+        }
+
+        /// <summary>
+        /// Same rule as _4_S35_Click, applied to b15.
+        /// </summary>
+        private void _4_S15_Click(object sender, EventArgs e)
+        {
+            if (b15 == 0)
+            {
+                _4_S15.BackColor = System.Drawing.Color.Green;
+            }
+
+            else if (b15 == 1)
+            {
+                _4_S15.BackColor = System.Drawing.Color.Red;
+            }
+        }
+
+        /// <summary>
+        /// Same rule as _4_S35_Click, applied to b16.
+        /// </summary>
+        private void _4_S16_Click(object sender, EventArgs e)
+        {
+            if (b16 == 0)
+            {
+                _4_S16.BackColor = System.Drawing.Color.Green;
+            }
+
+            else if (b16 == 1)
+            {
+                _4_S16.BackColor = System.Drawing.Color.Red;
+            }
+        }
+
+        /// <summary>
+        /// Same rule as _4_S35_Click, applied to b17.
+        /// </summary>
+        private void _4_S17_Click(object sender, EventArgs e)
+        {
+            if (b17 == 0)
+            {
+                _4_S17.BackColor = System.Drawing.Color.Green;
+            }
+
+            else if (b17 == 1)
+            {
+                _4_S17.BackColor = System.Drawing.Color.Red;
+            }
+        }
+
+        /// <summary>
+        /// Same rule as _4_S35_Click, applied to b18.
+        /// </summary>
+        private void _4_S18_Click(object sender, EventArgs e)
+        {
+            if (b18 == 0)
+            {
+                _4_S18.BackColor = System.Drawing.Color.Green;
+            }
+
+            else if (b18 == 1)
+            {
+                _4_S18.BackColor = System.Drawing.Color.Red;
+            }
+        }
+
+        /// <summary>
+        /// Same rule as _4_S35_Click, applied to b19.
+        /// </summary>
+        private void _4_S19_Click(object sender, EventArgs e)
+        {
+            if (b19 == 0)
+            {
+                _4_S19.BackColor = System.Drawing.Color.Green;
+            }
+
+            else if (b19 == 1)
+            {
+                _4_S19.BackColor = System.Drawing.Color.Red;
+            }
+        }
+
+        /// <summary>
+        /// Same rule as _4_S35_Click, applied to b20.
+        /// </summary>
+        private void _4_S20_Click(object sender, EventArgs e)
+        {
+            if (b20 == 0)
+            {
+                _4_S20.BackColor = System.Drawing.Color.Green;
+            }
+
+            else if (b20 == 1)
+            {
+                _4_S20.BackColor = System.Drawing.Color.Red;
+            }
+        }
+
+        /// <summary>
+        /// Same rule as _4_S35_Click, applied to b21.
+        /// </summary>
+        private void _4_S21_Click(object sender, EventArgs e)
+        {
+            if (b21 == 0)
+            {
+                _4_S21.BackColor = System.Drawing.Color.Green;
+            }
+
+            else if (b21 == 1)
+            {
+                _4_S21.BackColor = System.Drawing.Color.Red;
+            }
+        }
+
+        /// <summary>
+        /// Same rule as _4_S35_Click, applied to b22.
+        /// </summary>
+        private void _4_S22_Click(object sender, EventArgs e)
+        {
+            if (b22 == 0)
+            {
+                _4_S22.BackColor = System.Drawing.Color.Green;
+            }
+
+            else if (b22 == 1)
+            {
+                _4_S22.BackColor = System.Drawing.Color.Red;
+            }
+        }
+
+        /// <summary>
+        /// Same rule as _4_S35_Click, applied to b23.
+        /// </summary>
+        private void _4_S23_Click(object sender, EventArgs e)
+        {
+            if (b23 == 0)
+            {
+                _4_S23.BackColor = System.Drawing.Color.Green;
+            }
+
+            else if (b23 == 1)
+            {
+                _4_S23.BackColor = System.Drawing.Color.Red;
+            }
+        }
+
+        /// <summary>
+        /// Same rule as _4_S35_Click, applied to b24.
+        /// </summary>
+        private void _4_S24_Click(object sender, EventArgs e)
+        {
+            if (b24 == 0)
+            {
+                _4_S24.BackColor = System.Drawing.Color.Green;
+            }
+
+            else if (b24 == 1)
+            {
+                _4_S24.BackColor = System.Drawing.Color.Red;
+            }
+        }
+
+        /// <summary>
+        /// Same rule as _4_S35_Click, applied to b25.
+        /// </summary>
+        private void _4_S25_Click(object sender, EventArgs e)
+        {
+            if (b25 == 0)
+            {
+                _4_S25.BackColor = System.Drawing.Color.Green;
+            }
+
+            else if (b25 == 1)
+            {
+                _4_S25.BackColor = System.Drawing.Color.Red;
+            }
+        }
+
+        /// <summary>
+        /// Same rule as _4_S35_Click, applied to b26.
+        /// </summary>
+        private void _4_S26_Click(object sender, EventArgs e)
+        {
+            if (b26 == 0)
+            {
+                _4_S26.BackColor = System.Drawing.Color.Green;
+            }
+
+            else if (b26 == 1)
+            {
+                _4_S26.BackColor = System.Drawing.Color.Red;
+            }
+        }
+
+        /// <summary>
+        /// Same rule as _4_S35_Click, applied to b27.
+        /// </summary>
+        private void _4_S27_Click(object sender, EventArgs e)
+        {
+            if (b27 == 0)
+            {
+                _4_S27.BackColor = System.Drawing.Color.Green;
+            }
+
+            else if (b27 == 1)
+            {
+                _4_S27.BackColor = System.Drawing.Color.Red;
+            }
+        }
+
+        /// <summary>
+        /// Same rule as _4_S35_Click, applied to b28.
+        /// </summary>
+        private void _4_S28_Click(object sender, EventArgs e)
+        {
+            if (b28 == 0)
+            {
+                _4_S28.BackColor = System.Drawing.Color.Green;
+            }
+
+            else if (b28 == 1)
+            {
+                _4_S28.BackColor = System.Drawing.Color.Red;
+            }
+        }
+
+        /// <summary>
+        /// Same rule as _4_S35_Click, applied to b29.
+        /// </summary>
+        private void _4_S29_Click(object sender, EventArgs e)
+        {
+            if (b29 == 0)
+            {
+                _4_S29.BackColor = System.Drawing.Color.Green;
+            }
+
+            else if (b29 == 1)
+            {
+                _4_S29.BackColor = System.Drawing.Color.Red;
+            }
+        }
+
+        /// <summary>
+        /// Same rule as _4_S35_Click, applied to b30.
+        /// </summary>
+        private void _4_S30_Click(object sender, EventArgs e)
+        {
+            if (b30 == 0)
+            {
+                _4_S30.BackColor = System.Drawing.Color.Green;
+            }
+
+            else if (b30 == 1)
+            {
+                _4_S30.BackColor = System.Drawing.Color.Red;
+            }
+        }
+
+        /// <summary>
+        /// Same rule as _4_S35_Click, applied to b31.
+        /// </summary>
+        private void _4_S31_Click(object sender, EventArgs e)
+        {
+            if (b31 == 0)
+            {
+                _4_S31.BackColor = System.Drawing.Color.Green;
+            }
+
+            else if (b31 == 1)
+            {
+                _4_S31.BackColor = System.Drawing.Color.Red;
+            }
+        }
+
+        /// <summary>
+        /// Same rule as _4_S35_Click, applied to b32.
+        /// </summary>
+        private void _4_S32_Click(object sender, EventArgs e)
+        {
+            if (b32 == 0)
+            {
+                _4_S32.BackColor = System.Drawing.Color.Green;
+            }
+
+            else if (b32 == 1)
+            {
+                _4_S32.BackColor = System.Drawing.Color.Red;
+            }
+        }
+
+        /// <summary>
+        /// Same rule as _4_S35_Click, applied to b33.
+        /// </summary>
+        private void _4_S33_Click(object sender, EventArgs e)
+        {
+            if (b33 == 0)
+            {
+                _4_S33.BackColor = System.Drawing.Color.Green;
+            }
+
+            else if (b33 == 1)
+            {
+                _4_S33.BackColor = System.Drawing.Color.Red;
+            }
+        }
+
+        /// <summary>
+        /// Same rule as _4_S35_Click, applied to b34.
+        /// </summary>
+        private void _4_S34_Click(object sender, EventArgs e)
+        {
+            if (b34 == 0)
+            {
+                _4_S34.BackColor = System.Drawing.Color.Green;
+            }
+
+            else if (b34 == 1)
+            {
+                _4_S34.BackColor = System.Drawing.Color.Red;
+            }
+        }
+
+        /// <summary>
         /// Same rule as _4_S35_Click, applied to b36.
         /// </summary>
         private void _4_S36_Click(object sender, EventArgs e)

@@ -845,6 +845,14 @@ namespace IEC1107C_4P
 
         private void Display_Shown(object sender, EventArgs e)
         {
+            // The same fixed probe settings as the main window's port.
+            serialport.PortName = portName;
+            serialport.BaudRate = 4800;
+            serialport.Parity = Parity.Even;
+            serialport.DataBits = 7;
+            serialport.StopBits = StopBits.One;
+            serialport.ReadTimeout = 100;
+            serialport.Open();
         }
 
         private void Display_Load(object sender, EventArgs e)
@@ -852,18 +860,6 @@ namespace IEC1107C_4P
 
         }
 
-        /// <summary>
-        /// 清理所有正在使用的资源。
-        /// </summary>
-        /// <param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
 
 
     }

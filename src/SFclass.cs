@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.IO;
-using WinUsbNet;
 
 namespace IEC1107C_4P {
 	public class SFclass {

@@ -20,7 +20,7 @@ namespace IEC1107C_4P
             this.timerOut = new System.Windows.Forms.Timer(this.components);
             this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
             this.toolStripLabel1 = new System.Windows.Forms.ToolStripLabel();
-            this.serialport = new System.IO.Ports.SerialPort(this.components);
+            this.serialport = new ProbeSerialPort(this.components);
             this.timer1 = new System.Windows.Forms.Timer(this.components);
             this.recognition_btn = new System.Windows.Forms.ToolStripButton();
             this.toolStripButton1 = new System.Windows.Forms.ToolStripButton();
@@ -647,7 +647,7 @@ namespace IEC1107C_4P
         private System.Windows.Forms.ToolStripButton toolStripButton1;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
         private System.Windows.Forms.ToolStripLabel toolStripLabel1;
-        private System.IO.Ports.SerialPort serialport;
+        private ProbeSerialPort serialport;
         private System.Windows.Forms.Timer timer1;
         private System.Windows.Forms.GroupBox groupBox7;
         public System.Windows.Forms.Label type_lb;
