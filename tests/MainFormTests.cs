@@ -1,0 +1,143 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+using static IEC1107C_4P.Tests.Harness;
+
+namespace IEC1107C_4P.Tests
+{
+    public class MainFormTests
+    {
+        [Fact]
+        public void StartsWithEnglishTextsPortListAndVersionTableAndBackCloses()
+        {
+            using (Session s = new Session())
+            {
+                mainForm f = s.Form;
+                Modals m = s.Modals;
+                Assert.Equal("Open", Get<Button>(f, "serialConn_btn").Text);
+                Assert.Equal("Read meter address", Get<Button>(f, "getadd_btn").Text);
+                Assert.Equal("Single query", Get<GroupBox>(f, "groupBox5").Text);
+                Assert.Contains(Port, Get<ComboBox>(f, "serialPort_cbb").Items.Cast<string>());
+                Assert.Equal(10, Get<List<string>>(f, "Vers").Count);
+                Assert.Equal(10, (int)Call(f, "ChVer"));
+                m.OnForm = form => Call(form, "button1_Click");
+                Assert.Equal(DialogResult.Yes, f.ShowDialog());
+            }
+        }
+
+        [Fact]
+        public void OpensClosesAndReopensThePort()
+        {
+            using (Session s = new Session())
+            {
+                mainForm f = s.Form;
+                Button open = Get<Button>(f, "serialConn_btn");
+                Get<ComboBox>(f, "serialPort_cbb").SelectedItem = Port;
+                Call(f, "serialConn_btn_Click");
+                Assert.Equal("Close", open.Text);
+                Call(f, "serialConn_btn_Click");
+                Assert.Equal("Open", open.Text);
+                Get<ComboBox>(f, "serialPort_cbb").SelectedItem = Port;
+                Call(f, "serialConn_btn_Click");
+                Assert.Equal("Close", open.Text);
+                Assert.True(Get<ProbeSerialPort>(f, "serialport").IsOpen);
+            }
+        }
+
+        [Fact]
+        public void OpenWithNoPortChosenShowsMessage()
+        {
+            using (Session s = new Session())
+            {
+                mainForm f = s.Form;
+                Modals m = s.Modals;
+                Call(f, "serialConn_btn_Click");
+                Assert.Equal(new[] { "Please choose a serial port." }, m.Messages);
+                Assert.False(Get<ProbeSerialPort>(f, "serialport").IsOpen);
+            }
+        }
+
+        [Fact]
+        public void ReadsMeterAddressModelVersionAndLevelItems()
+        {
+            using (Session s = new Session())
+            {
+                mainForm f = s.Form;
+                OpenAndReadAddress(f);
+                Assert.Equal("12345678", Get<Label>(f, "address_edt").Text);
+                Assert.Equal("PRO380-Mod CT", Get<Label>(f, "type_lb").Text);
+                Assert.Equal("V10:28F62CB8", Get<Label>(f, "ver_lb").Text);
+                IEnumerable<string> single = Get<ComboBox>(f, "comboBox2").Items.Cast<string>();
+                Assert.Contains("LCD Password", single);
+                Assert.Contains("Total/L1/L2/L3Reactive power", single);
+                Assert.Contains("CT ratio", single);
+                Assert.Contains("Phase line", single);
+                Assert.Contains("Set Tariff", Get<ComboBox>(f, "comboBox1").Items.Cast<string>());
+            }
+        }
+
+        /// <summary>One single read of each way DataProcess cuts a reply.</summary>
+        [Theory]
+        [InlineData("T1 T2 forward active energy", "T1  0000800.12 kWh", "0001234.56 kWh")]
+        [InlineData("L1 active energy", "Total L1 :  0000411.51 kWh", "T2 L1 reverse:  0000000.75 kWh")]
+        [InlineData("Total active energy", "Total active energy  0001234.56 kWh", "T2  Total active energy 0000434.44 kWh")]
+        [InlineData("L1 L2 L3 voltage", "L1:  230.1 V", "L3:  229.9 V")]
+        [InlineData("Total/L1/L2/L3 active power", "Total:  3.456 kW", "L3:  1.132 kW")]
+        [InlineData("Total/L1/L2/L3Reactive power", "Total:  0.550 kvar", "L3:  0.190 kvar")]
+        [InlineData("Total/L1/L2/L3 power factor", "Total:  0.987", "L3:  0.984")]
+        [InlineData("Frequency", "Frequency:  50.00 Hz", "Hz")]
+        [InlineData("Combination code", "01       Total = forward", "Combination code")]
+        [InlineData("Pulse output", "Pulse output:  001000.00 imp/kWh", "imp/kWh")]
+        [InlineData("CT ratio", "CT ratio:  0100:5", "0100:5")]
+        [InlineData("Software version", "Software version:  28F62CB8", "28F62CB8")]
+        [InlineData("LCD cycle time", "LCD cycle time:  ", "5 s")]
+        [InlineData("LCD display items", "Display item:  1  ", "Display item:  75  ")]
+        [InlineData("M-bus/Modbus baud rate", "M-bus/Modbus baud rate:  4800", "4800")]
+        [InlineData("Active status word", "Flag 1 on", "Flag 5 inactive")]
+        [InlineData("Meter address", "Meter address:  12345678", "12345678")]
+        [InlineData("Phase line", "Phase line 3-phase 3-wire", "3-wire")]
+        [InlineData("Meter parameter", "Meter parameter Mode 0", "Mode 0")]
+        [InlineData("Quadrant", "Quadrant: Total: 1, L1: 1, L2: 1, L3: 1", "Quadrant")]
+        [InlineData("Powerdown Count", "Powerdown Count: 0012", "0012")]
+        public void SingleReadShowsTheValue(string item, string expected, string alsoExpected)
+        {
+            using (Session s = new Session())
+            {
+                mainForm f = s.Form;
+                Modals m = s.Modals;
+                OpenAndReadAddress(f);
+                ComboBox items = Get<ComboBox>(f, "comboBox2");
+                items.SelectedItem = item;
+                Assert.Equal(item, items.Text);
+                Call(f, "read_1_btn_Click");
+                RichTextBox data = Get<RichTextBox>(f, "returnDataBox");
+                PumpUntil(() => Get<Button>(f, "read_1_btn").Enabled && data.Text.Contains(alsoExpected));
+                Assert.Contains(expected, data.Text);
+                Assert.Empty(m.Messages);
+            }
+        }
+
+        [Fact]
+        public void SingleReadChecksAddressAndItemFirst()
+        {
+            using (Session s = new Session())
+            {
+                mainForm f = s.Form;
+                Modals m = s.Modals;
+                Get<ComboBox>(f, "serialPort_cbb").SelectedItem = Port;
+                Call(f, "serialConn_btn_Click");
+                Call(f, "read_1_btn_Click");
+                Get<Label>(f, "address_edt").Text = "12345678";
+                Call(f, "read_1_btn_Click");
+                Assert.Equal(new[] { "Please enter or read the 8-digit meter address first.", "Please choose an item first." }, m.Messages);
+                Assert.Equal(0, Get<int>(f, "flowNo"));
+                Assert.True(Get<Button>(f, "read_1_btn").Enabled);
+            }
+        }
+    }
+}
