@@ -139,5 +139,111 @@ namespace IEC1107C_4P.Tests
                 Assert.True(Get<Button>(f, "read_1_btn").Enabled);
             }
         }
+
+        [Fact]
+        public void MultiReadListsTheTickedItemsAndReadsThemInOrder()
+        {
+            using (Session s = new Session())
+            {
+                mainForm f = s.Form;
+                OpenAndReadAddress(f);
+                s.Modals.OnForm = form =>
+                {
+                    Select select = (Select)form;
+                    foreach (CheckBox box in new[] { select.checkBox36, select.checkBox32, select.checkBox33, select.checkBox13, select.checkBox7, select.checkBox3, select.checkBox1 })
+                        box.Checked = true;
+                    select.DialogResult = DialogResult.OK;
+                };
+                Call(f, "choose_btn_Click");
+                string[] listed = { "1: Meter address", "2: T1 T2 forward Active energy", "3: L1 Total Active energy", "4: T1 T2 forward Reactive energy", "5: L1 L2 L3 voltage", "6: Quadrant", "7: Powerdown Count", "8: LCD Password" };
+                Assert.Equal(listed, Get<RichTextBox>(f, "richTextBox1").Text.Split(new[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries));
+
+                Call(f, "read_btn_Click");
+                RichTextBox data = Get<RichTextBox>(f, "returnDataBox");
+                PumpUntil(() => data.Text.Contains("LCD Password: "));
+                string[] inOrder = { "Meter address:  12345678", "T1 T2 forward Active energy", "T1:  0000800.12 kWh", "L1 Active energy", "Total L1 :  0000411.51 kWh", "T2 L1 reverse:  0000000.75 kWh", "T1 T2 forward Reactive energy", "T1:  0000300.00 kVarh", "L1:  230.1 V", "Quadrant: Total: 1", "Powerdown Count: ", "LCD Password: " };
+                int at = 0;
+                foreach (string part in inOrder)
+                {
+                    int found = data.Text.IndexOf(part, at, StringComparison.Ordinal);
+                    Assert.True(found >= 0, part + " missing or out of order in " + data.Text);
+                    at = found + part.Length;
+                }
+                Assert.Empty(s.Modals.Messages);
+            }
+        }
+
+        [Fact]
+        public void WriteStoresTheSettingAndReadsBack()
+        {
+            using (Session s = new Session())
+            {
+                mainForm f = s.Form;
+                OpenAndReadAddress(f);
+                Get<ComboBox>(f, "comboBox1").SelectedItem = "LCD Password";
+                Get<TextBox>(f, "set_edt").Text = "4321";
+                Call(f, "write_btn_Click");
+                PumpUntil(() => s.Modals.Messages.Count > 0);
+                Assert.Equal(new[] { "Write succeeded." }, s.Modals.Messages);
+                Get<ComboBox>(f, "comboBox2").SelectedItem = "LCD Password";
+                Call(f, "read_1_btn_Click");
+                PumpUntil(() => Get<RichTextBox>(f, "returnDataBox").Text.Contains("LCD Password: 4321"));
+            }
+        }
+
+        /// <summary>What inputCheck refuses shows its message and sends nothing.</summary>
+        [Theory]
+        [InlineData("Meter address", "1234567", "The meter address must be 8 digits and not 99999999.")]
+        [InlineData("Meter address", "99999999", "The meter address must be 8 digits and not 99999999.")]
+        [InlineData("LCD cycle time", "31", "LCD cycle time value is invalid.")]
+        [InlineData("Modbus/M-bus ID", "248", "Modbus/M-bus ID value is invalid.")]
+        [InlineData("Combination code", null, "Please choose a value from the list.")]
+        public void WriteRefusesBadInput(string setting, string value, string message)
+        {
+            using (Session s = new Session())
+            {
+                mainForm f = s.Form;
+                Get<Label>(f, "address_edt").Text = "12345678";
+                Call(f, "shibie_1P4P");
+                Get<ComboBox>(f, "comboBox1").SelectedItem = setting;
+                if (value != null)
+                    Get<TextBox>(f, "set_edt").Text = value;
+                Call(f, "write_btn_Click");
+                Assert.Equal(new[] { message }, s.Modals.Messages);
+                Assert.Equal(0, Get<int>(f, "flowNo"));
+            }
+        }
+
+        [Fact]
+        public void SaveWritesEachLineOfTheDataBox()
+        {
+            string path = Path.Combine(Path.GetTempPath(), "meter-" + Guid.NewGuid() + ".txt");
+            using (Session s = new Session())
+            {
+                mainForm f = s.Form;
+                OpenAndReadAddress(f);
+                Get<ComboBox>(f, "comboBox2").SelectedItem = "L1 L2 L3 voltage";
+                Call(f, "read_1_btn_Click");
+                RichTextBox data = Get<RichTextBox>(f, "returnDataBox");
+                PumpUntil(() => data.Text.Contains("L3:  229.9 V"));
+                s.Modals.FilePaths.Enqueue(path);
+                // Mono hands the saved file to no opener: Process.Start throws after the file is written.
+                TargetInvocationException opened = Assert.Throws<TargetInvocationException>(() => Call(f, "DataSave_Click"));
+                Assert.IsType<Win32Exception>(opened.InnerException);
+                Assert.Equal(string.Concat(data.Text.Split('\n').Select(line => line + Environment.NewLine)), File.ReadAllText(path));
+            }
+            File.Delete(path);
+        }
+
+        [Fact]
+        public void SaveWithEmptyDataBoxOnlyShowsMessage()
+        {
+            using (Session s = new Session())
+            {
+                Call(s.Form, "DataSave_Click");
+                Assert.Equal(new[] { "The Data is null.\nIt doesn't need to be saved." }, s.Modals.Messages);
+                Assert.Empty(s.Modals.Dialogs);
+            }
+        }
     }
 }
