@@ -215,6 +215,35 @@ namespace IEC1107C_4P.Tests
         }
 
         [Fact]
+        public void DisplaySettingShowsThePageOnThePortThenReopensTheMainPort()
+        {
+            using (Session s = new Session())
+            {
+                mainForm f = s.Form;
+                OpenAndReadAddress(f);
+                Display page = null;
+                bool pageOpen = false;
+                s.Modals.OnForm = form =>
+                {
+                    page = (Display)form;
+                    form.BeginInvoke(new Action(() =>
+                    {
+                        pageOpen = Get<ProbeSerialPort>(form, "serialport").IsOpen;
+                        form.Close();
+                    }));
+                };
+                Get<ComboBox>(f, "comboBox1").SelectedItem = "LCD display items";
+                Assert.True(pageOpen);
+                Assert.Equal("12345678", Get<string>(page, "address"));
+                Assert.Equal(10, Get<int>(page, "Version"));
+                Assert.False(Get<ProbeSerialPort>(page, "serialport").IsOpen);
+                Get<ComboBox>(f, "comboBox2").SelectedItem = "Frequency";
+                Call(f, "read_1_btn_Click");
+                PumpUntil(() => Get<RichTextBox>(f, "returnDataBox").Text.Contains("Frequency:  50.00 Hz"));
+            }
+        }
+
+        [Fact]
         public void SaveWritesEachLineOfTheDataBox()
         {
             string path = Path.Combine(Path.GetTempPath(), "meter-" + Guid.NewGuid() + ".txt");
