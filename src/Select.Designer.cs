@@ -418,7 +418,7 @@ namespace IEC1107C_4P
             // ok_btn
             // 
             this.ok_btn.DialogResult = System.Windows.Forms.DialogResult.OK;
-            this.ok_btn.Location = new System.Drawing.Point(454, 412);
+            this.ok_btn.Location = new System.Drawing.Point(494, 412);
             this.ok_btn.Name = "ok_btn";
             this.ok_btn.Size = new System.Drawing.Size(90, 30);
             this.ok_btn.TabIndex = 37;
@@ -428,7 +428,7 @@ namespace IEC1107C_4P
             // cancel_btn
             // 
             this.cancel_btn.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.cancel_btn.Location = new System.Drawing.Point(554, 412);
+            this.cancel_btn.Location = new System.Drawing.Point(594, 412);
             this.cancel_btn.Name = "cancel_btn";
             this.cancel_btn.Size = new System.Drawing.Size(90, 30);
             this.cancel_btn.TabIndex = 38;
@@ -442,7 +442,7 @@ namespace IEC1107C_4P
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.MintCream;
             this.CancelButton = this.cancel_btn;
-            this.ClientSize = new System.Drawing.Size(660, 454);
+            this.ClientSize = new System.Drawing.Size(700, 454);
             this.Controls.Add(this.checkBox13);
             this.Controls.Add(this.checkBox14);
             this.Controls.Add(this.checkBox15);
