@@ -47,11 +47,17 @@ namespace IEC1107C_4P.Tests
             }
         }
 
-        /// <summary>Opens the stand-in's port and reads the meter's address and version.</summary>
-        public static void OpenAndReadAddress(mainForm f)
+        /// <summary>Chooses the stand-in's port and presses Open (or Close, when it is open).</summary>
+        public static void PressOpen(mainForm f)
         {
             Get<ComboBox>(f, "serialPort_cbb").SelectedItem = Port;
             Call(f, "serialConn_btn_Click");
+        }
+
+        /// <summary>Opens the stand-in's port and reads the meter's address and version.</summary>
+        public static void OpenAndReadAddress(mainForm f)
+        {
+            PressOpen(f);
             Call(f, "getadd_btn_Click");
             PumpUntil(() => Get<Label>(f, "ver_lb").Text != "---");
         }

@@ -37,13 +37,11 @@ namespace IEC1107C_4P.Tests
             {
                 mainForm f = s.Form;
                 Button open = Get<Button>(f, "serialConn_btn");
-                Get<ComboBox>(f, "serialPort_cbb").SelectedItem = Port;
-                Call(f, "serialConn_btn_Click");
+                PressOpen(f);
                 Assert.Equal("Close", open.Text);
                 Call(f, "serialConn_btn_Click");
                 Assert.Equal("Open", open.Text);
-                Get<ComboBox>(f, "serialPort_cbb").SelectedItem = Port;
-                Call(f, "serialConn_btn_Click");
+                PressOpen(f);
                 Assert.Equal("Close", open.Text);
                 Assert.True(Get<ProbeSerialPort>(f, "serialport").IsOpen);
             }
@@ -129,8 +127,7 @@ namespace IEC1107C_4P.Tests
             {
                 mainForm f = s.Form;
                 Modals m = s.Modals;
-                Get<ComboBox>(f, "serialPort_cbb").SelectedItem = Port;
-                Call(f, "serialConn_btn_Click");
+                PressOpen(f);
                 Call(f, "read_1_btn_Click");
                 Get<Label>(f, "address_edt").Text = "12345678";
                 Call(f, "read_1_btn_Click");
