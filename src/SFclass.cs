@@ -26,52 +26,53 @@ namespace IEC1107C_4P {
 
 			// The file is reopened and rescanned on every call, and an unknown type returns an
 			// empty list.
-			StreamReader sr = new StreamReader(Application.StartupPath + "\\version.ini");
-			string line = sr.ReadLine();
+			using (StreamReader sr = new StreamReader(Application.StartupPath + "\\version.ini")) {
+				string line = sr.ReadLine();
 
-			ret.Clear();
-			if (type == "DPI") {
-				while (line != null && line != "[DPI]") {
+				ret.Clear();
+				if (type == "DPI") {
+					while (line != null && line != "[DPI]") {
+						line = sr.ReadLine();
+					}
 					line = sr.ReadLine();
-				}
-				line = sr.ReadLine();
-				// The value line must follow "[DPI]" directly and is also added to the returned
-				// list. A missing section gives null, which converts to 0.
-				defDPI = Convert.ToSingle(Convert.ToDouble(line));
-				while (line != null && line != "[1P]") {
-					ret.Add(line);
+					// The value line must follow "[DPI]" directly and is also added to the returned
+					// list. A missing section leaves defDPI at its default.
+					if (line != null)
+						defDPI = Convert.ToSingle(Convert.ToDouble(line));
+					while (line != null && line != "[1P]") {
+						ret.Add(line);
+						line = sr.ReadLine();
+					}
+				} else if (type == "1P") {
+					while (line != null && line != "[1P]") {
+						line = sr.ReadLine();
+					}
 					line = sr.ReadLine();
-				}
-			} else if (type == "1P") {
-				while (line != null && line != "[1P]") {
+					while (line != null && line != "[2P]") {
+						ret.Add(line);
+						line = sr.ReadLine();
+					}
+				} else if (type == "2P") {
+					while (line != null && line != "[2P]") {
+						line = sr.ReadLine();
+					}
 					line = sr.ReadLine();
-				}
-				line = sr.ReadLine();
-				while (line != null && line != "[2P]") {
-					ret.Add(line);
+					while (line != null && line != "[4P]") {
+						ret.Add(line);
+						line = sr.ReadLine();
+					}
+				} else if (type == "4P") {
+					while (line != null && line != "[4P]") {
+						line = sr.ReadLine();
+					}
 					line = sr.ReadLine();
-				}
-			} else if (type == "2P") {
-				while (line != null && line != "[2P]") {
-					line = sr.ReadLine();
-				}
-				line = sr.ReadLine();
-				while (line != null && line != "[4P]") {
-					ret.Add(line);
-					line = sr.ReadLine();
-				}
-			} else if (type == "4P") {
-				while (line != null && line != "[4P]") {
-					line = sr.ReadLine();
-				}
-				line = sr.ReadLine();
-				// The last section ends at an "end" line or at end of file.
-				while (line != null && line != "end") {
-					ret.Add(line);
-					line = sr.ReadLine();
+					// The last section ends at an "end" line or at end of file.
+					while (line != null && line != "end") {
+						ret.Add(line);
+						line = sr.ReadLine();
+					}
 				}
 			}
-			sr.Close();
 
 			return ret;
 		}
