@@ -769,7 +769,6 @@ namespace IEC1107C_4P
             b67 = 1; _4_S67.BackColor = Color.Green;
             b68 = 1; _4_S68.BackColor = Color.Green;
             b69 = 1; _4_S69.BackColor = Color.Green;
-            b70 = 1;
             // Items 70 and 71 exist only from firmware version 9 onwards. Inside that check, item
             // 70 also depends on meter type (0 or 2), while item 71 depends on the version alone.
             if (Version >= 9)

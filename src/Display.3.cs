@@ -15,8 +15,9 @@ namespace IEC1107C_4P
         #region 所有按鈕觸發後要作的事
 
         /// <summary>
-        /// Sets every segment flag to 0 and paints its cell red. Segments 58, 62, 63, 65 and 70 are
-        /// touched only for the listed mtp values, and 70 and 71 only when Version is 9 or more.
+        /// Sets every segment flag to 0 and paints its cell red, except segment 2, whose square the
+        /// designer keeps on and disabled. Segments 58, 62, 63, 65 and 70 are touched only for the
+        /// listed mtp values, and 70 and 71 only when Version is 9 or more.
         /// </summary>
         private void alloff4p_btn_Click(object sender, System.EventArgs e)
         {

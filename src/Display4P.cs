@@ -365,10 +365,14 @@ namespace IEC1107C_4P
             catch (Exception error)
             {
                 // This catch also covers failures inside DataProcess, because Invoke rethrows them
-                // here. It re-enables Read and stops the timer so the user can start again.
-                this.read_btn.Enabled = true;
-                timerOut.Stop();
-                MessageBox.Show(error.ToString());
+                // here. It re-enables Read and stops the timer so the user can start again, on the
+                // UI thread like DataProcess.
+                this.Invoke(new MethodInvoker(delegate
+                {
+                    this.read_btn.Enabled = true;
+                    timerOut.Stop();
+                    MessageBox.Show(error.ToString());
+                }));
             }
 
         }

@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.Linq;
 using System.Text;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 using static IEC1107C_4P.Tests.Harness;
@@ -49,6 +50,35 @@ namespace IEC1107C_4P.Tests
                 Assert.Equal(Color.Red, Square(d, 1).BackColor);
                 Assert.Equal(0, Get<int>(d, "b1"));
                 Assert.Equal("OFF", Get<Label>(d, "_4L1").Text);
+            }
+        }
+
+        [Fact]
+        public void AllOnLeavesItemsTheFirmwareLacks()
+        {
+            using (Display d = new Display(" 4P ", "", "", 8))
+            {
+                Call(d, "allon4p_btn_Click");
+                Assert.Equal(Color.Gainsboro, Square(d, 70).BackColor);
+                Assert.Equal(0, Get<int>(d, "b70"));
+            }
+        }
+
+        /// <summary>A failure in the serial handler is reported on the window's thread.</summary>
+        [Fact]
+        public void SerialErrorReenablesReadOnTheWindowThread()
+        {
+            using (Modals m = new Modals())
+            using (Display d = new Display(" 4P ", "", "", 10))
+            {
+                IntPtr handle = d.Handle;
+                Button read = Get<Button>(d, "read_btn");
+                read.Enabled = false;
+                // The port is not open, so reading it throws on the port's thread.
+                new Thread(() => Call(d, "serialport_DataReceived", null, null)) { IsBackground = true }.Start();
+                PumpUntil(() => m.Messages.Count > 0);
+                Assert.Contains("InvalidOperationException", m.Messages[0]);
+                Assert.True(read.Enabled);
             }
         }
 
