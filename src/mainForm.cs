@@ -52,14 +52,16 @@ namespace IEC1107C_4P
         {
             InitializeComponent();
             //设置字体
+            System.Drawing.Graphics screen = CreateGraphics();
             foreach (Control ctrl in SFclass.S().FindAllControls(this))
             {
                 // Rescales each control's font by defDPI / screen DPI so text keeps its size on
                 // high-DPI screens. For example, with defDPI 96 and DpiX 120, a 9 pt font becomes
                 // 7.2 pt.
-                float mysize = ctrl.Font.SizeInPoints * SFclass.S().defDPI / CreateGraphics().DpiX;
+                float mysize = ctrl.Font.SizeInPoints * SFclass.S().defDPI / screen.DpiX;
                 ctrl.Font = new System.Drawing.Font(ctrl.Font.Name, mysize, ctrl.Font.Style, ctrl.Font.Unit, ctrl.Font.GdiCharSet);
             }
+            screen.Dispose();
             IniSoft();
         }
         /// <summary>
@@ -93,10 +95,9 @@ namespace IEC1107C_4P
             localPath = Application.StartupPath;
             openFileDialog1.InitialDirectory = localPath + "\\language\\";
             ChangeLang("English4");
-            // Turned off because serialport_DataReceived's error path changes buttons and timers
-            // directly from the serial port thread.
+            // serialport_DataReceived hands its work to the UI thread with Invoke. Its handler is
+            // attached once, in InitializeComponent.
             Control.CheckForIllegalCrossThreadCalls = false;    //检查通常会在调试期间使用，使用非法线程操作控件，抛出异常
-            serialport.DataReceived += new SerialDataReceivedEventHandler(serialport_DataReceived);
             getports();
 
             formCtrl(serialport.IsOpen);
@@ -276,7 +277,7 @@ namespace IEC1107C_4P
                     set_edt.Focus();
                     return false;
                 }
-                else if (int.Parse(set_edt.Text) < 1 || int.Parse(set_edt.Text) > 30)
+                else if (!int.TryParse(set_edt.Text, out int seconds) || seconds < 1 || seconds > 30)
                 {
                     MessageBox.Show(sets[3] + " " + zhuBack[8]);
                     set_edt.Focus();
@@ -307,7 +308,7 @@ namespace IEC1107C_4P
                 // 000..250, others 001..247. These are the same ranges shown in the help text.
                 if (type_lb.Text.Contains("-Mb"))
                 {
-                    if (int.Parse(set_edt.Text) > 250 || int.Parse(set_edt.Text) < 0)
+                    if (!int.TryParse(set_edt.Text, out int id) || id > 250 || id < 0)
                     {
                         MessageBox.Show(sets[6] + " " + zhuBack[8]);
                         set_edt.Focus();
@@ -315,7 +316,7 @@ namespace IEC1107C_4P
                     }
 
                 }
-                else if (int.Parse(set_edt.Text) > 247 || int.Parse(set_edt.Text) < 1)
+                else if (!int.TryParse(set_edt.Text, out int id) || id > 247 || id < 1)
                 {
                     MessageBox.Show(sets[6] + " " + zhuBack[8]);
                     set_edt.Focus();
@@ -1443,18 +1444,20 @@ namespace IEC1107C_4P
             }
             catch (Exception ex)
             {
-                // The catch block touches controls from the serial thread. This only works because
-                // IniSoft turns off CheckForIllegalCrossThreadCalls.
-                read_1_btn.Enabled = true;
-                read_btn.Enabled = true;
-                write_btn.Enabled = true;
-                // cl records which timer the current job started, so each path stops the right
-                // one.
-                if (cl == 0)
-                    timerOut.Stop();
-                else if (cl == 1)
-                    timer1.Stop();
-                MessageBox.Show(ex.ToString());
+                // The reset is handed to the UI thread, as the frames are.
+                this.Invoke(new MethodInvoker(delegate
+                {
+                    read_1_btn.Enabled = true;
+                    read_btn.Enabled = true;
+                    write_btn.Enabled = true;
+                    // cl records which timer the current job started, so each path stops the right
+                    // one.
+                    if (cl == 0)
+                        timerOut.Stop();
+                    else if (cl == 1)
+                        timer1.Stop();
+                    MessageBox.Show(ex.ToString());
+                }));
             }
         }
         /// <summary>
@@ -3342,15 +3345,14 @@ namespace IEC1107C_4P
                 label2.Visible = false;
                 write_btn.Visible = false;
                 sooutput_cb.Visible = false;
-                // The Display dialog is given the port name and, it appears, opens the port
-                // itself, so the port is closed here and reopened when the dialog returns,
-                // whatever its result.
-                serialport.Close();
                 if (address_edt.Text.Length != 8)
                 {
                     MessageBox.Show(zhuBack[10]);
                     return;
                 }
+                // The Display dialog is given the port name and opens the port itself, so the
+                // port is closed here and reopened when the dialog returns, whatever its result.
+                serialport.Close();
                 displ = new Display(rec_lab.Text, serialPort_cbb.Text, address_edt.Text, ChVer());      //组合新窗体，备不时之需》
                 if (displ.ShowDialog() == DialogResult.OK)
                 {

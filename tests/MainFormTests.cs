@@ -193,7 +193,9 @@ namespace IEC1107C_4P.Tests
         [InlineData("Meter address", "1234567", "The meter address must be 8 digits and not 99999999.")]
         [InlineData("Meter address", "99999999", "The meter address must be 8 digits and not 99999999.")]
         [InlineData("LCD cycle time", "31", "LCD cycle time value is invalid.")]
+        [InlineData("LCD cycle time", "1.", "LCD cycle time value is invalid.")]
         [InlineData("Modbus/M-bus ID", "248", "Modbus/M-bus ID value is invalid.")]
+        [InlineData("Modbus/M-bus ID", "1.5", "Modbus/M-bus ID value is invalid.")]
         [InlineData("Combination code", null, "Please choose a value from the list.")]
         public void WriteRefusesBadInput(string setting, string value, string message)
         {
@@ -237,6 +239,22 @@ namespace IEC1107C_4P.Tests
                 Get<ComboBox>(f, "comboBox2").SelectedItem = "Frequency";
                 Call(f, "read_1_btn_Click");
                 PumpUntil(() => Get<RichTextBox>(f, "returnDataBox").Text.Contains("Frequency:  50.00 Hz"));
+            }
+        }
+
+        [Fact]
+        public void DisplaySettingWithoutAddressKeepsThePortOpen()
+        {
+            using (Session s = new Session())
+            {
+                mainForm f = s.Form;
+                OpenAndReadAddress(f);
+                // Closing resets the address label; the setting list stays.
+                Call(f, "serialConn_btn_Click");
+                PressOpen(f);
+                Get<ComboBox>(f, "comboBox1").SelectedItem = "LCD display items";
+                Assert.Equal(new[] { "Please enter or read the 8-digit meter address first." }, s.Modals.Messages);
+                Assert.True(Get<ProbeSerialPort>(f, "serialport").IsOpen);
             }
         }
 
