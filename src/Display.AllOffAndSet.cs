@@ -131,12 +131,12 @@ namespace IEC1107C_4P
             progressBar1.Value = 0;
 
             st_lb.Text = "";
-            ttt = 0;
-            no = Nopage4P();
-            if (no != 0) {
+            ackCount = 0;
+            itemTotal = Nopage4P();
+            if (itemTotal != 0) {
                 // The bar's maximum equals the count from Nopage4P, so a full bar means that many
                 // steps have been counted.
-                progressBar1.Maximum = no;
+                progressBar1.Maximum = itemTotal;
                 timeCount = 0;
                 timerOut.Start();
                 stepdspl = 1;
@@ -156,13 +156,13 @@ namespace IEC1107C_4P
         /// still sends these five bytes.
         /// </summary>
         private void step001(){
-            ArrayList aA = new ArrayList();
-            aA.AddRange(new byte[] { 0x2f, 0x3f });
+            ArrayList buff = new ArrayList();
+            buff.AddRange(new byte[] { 0x2f, 0x3f });
             // Encoding.ASCII turns any character above 0x7F into '?' (0x3F), so such characters
             // never reach the meter as typed.
-            aA.AddRange(Encoding.ASCII.GetBytes(address));
-            aA.AddRange(new byte[] { 0x21, 0x0d, 0x0a });
-            byte[] value = (byte[])aA.ToArray(typeof(byte));
+            buff.AddRange(Encoding.ASCII.GetBytes(address));
+            buff.AddRange(new byte[] { 0x21, 0x0d, 0x0a });
+            byte[] value = (byte[])buff.ToArray(typeof(byte));
             serialport.Write(value, 0, value.Length);
         }
 
@@ -171,9 +171,9 @@ namespace IEC1107C_4P
         /// or variable data.
         /// </summary>
         private void step002(){
-            ArrayList aA = new ArrayList();
-            aA.AddRange(new byte[] { 0x06, 0x30, 0x35, 0x31, 0x0d, 0x0a });
-            byte[] value = (byte[])aA.ToArray(typeof(byte));
+            ArrayList buff = new ArrayList();
+            buff.AddRange(new byte[] { 0x06, 0x30, 0x35, 0x31, 0x0d, 0x0a });
+            byte[] value = (byte[])buff.ToArray(typeof(byte));
             serialport.Write(value, 0, value.Length);
         }
 
@@ -182,14 +182,14 @@ namespace IEC1107C_4P
         /// check byte.
         /// </summary>
         private void step003(){
-            ArrayList aA = new ArrayList();
-            aA.AddRange(new byte[] { 0x01, 0x50, 0x31, 0x02, 0x28 });
-            aA.AddRange(new byte[] { 0x35, 0x39, 0x35, 0x34, 0x34, 0x3c, 0x33, 0x34 });
-            aA.AddRange(new byte[] { 0x29, 0x03 });
+            ArrayList buff = new ArrayList();
+            buff.AddRange(new byte[] { 0x01, 0x50, 0x31, 0x02, 0x28 });
+            buff.AddRange(new byte[] { 0x35, 0x39, 0x35, 0x34, 0x34, 0x3c, 0x33, 0x34 });
+            buff.AddRange(new byte[] { 0x29, 0x03 });
             // XOR is given every byte added so far, including the leading 0x01. The check byte
             // must stay last, because anything appended after it would not be covered.
-            aA.Add(XOR(aA));
-            byte[] value = (byte[])aA.ToArray(typeof(byte));
+            buff.Add(XOR(buff));
+            byte[] value = (byte[])buff.ToArray(typeof(byte));
             serialport.Write(value, 0, value.Length);
         }
         #endregion

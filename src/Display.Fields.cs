@@ -15,8 +15,8 @@ namespace IEC1107C_4P {
 		private int flowNo;
 		private int timeCount;
 		private int stepdspl;
-		private int no;
-		private int ttt;
+		private int itemTotal;
+		private int ackCount;
 		private List<byte> rcvBytes = new List<byte>();
 		private string[] back = {
 			"No known 4P meter answered the sign-on.",

@@ -426,8 +426,8 @@ namespace IEC1107C_4P
         }
 
         /// <summary>
-        /// Same mapping for item 72. The only shown path that sets its flag is the colour change
-        /// made by the all-on button from version 10 onwards.
+        /// Same mapping for item 72. Its square is hidden, so its flag changes only through this
+        /// handler: from a read, or from the all-on and all-off buttons from version 10 onwards.
         /// </summary>
         private void _4_S72_BackColorChanged(object sender, EventArgs e)
         {

@@ -20,11 +20,11 @@
             // A new list is made on every call, so each frame starts from the header alone and the
             // checksum never covers bytes from an earlier frame. As an ArrayList it holds boxed
             // bytes, which is why the conversion before sending names the element type.
-            ArrayList dataSpy = new ArrayList();
+            ArrayList buff = new ArrayList();
             // This fixed frame head is the same for all 75 items: SOH, ASCII "W1", STX, ASCII
             // "0120" and an opening parenthesis. Frames differ only in the three data digits and
             // the checksum, so any change here changes every frame.
-            dataSpy.AddRange(new byte[]{ 0x01, 0x57, 0x31, 0x02, 0x30, 0x31, 0x32, 0x30, 0x28});
+            buff.AddRange(new byte[]{ 0x01, 0x57, 0x31, 0x02, 0x30, 0x31, 0x32, 0x30, 0x28});
             // Every block assigns this before reading it, so the starting value is never parsed or
             // sent.
             string stateDataItem = "";
@@ -51,21 +51,21 @@
                     // only while the item number has two digits and the state has one; a longer
                     // string would format wider and lengthen the frame. Non-digit text here would
                     // make int.Parse throw before anything is written.
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
                     // The closing parenthesis and ETX go in before the checksum, so XOR is given
                     // them as part of the frame.
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
                     // XOR is given the whole list, header included, and its byte is appended last;
                     // which bytes it actually folds in is decided inside XOR. Anything added to
                     // the frame after this line would fall outside the checksum. Every frame is 15
                     // bytes: 9 header, 3 digits, ')' and ETX, then the checksum. Item 1 green, for
                     // example, is 01 57 31 02 30 31 32 30 28 30 31 31 29 03 followed by the
                     // checksum byte.
-                    dataSpy.Add(XOR(dataSpy));
+                    buff.Add(XOR(buff));
                     // ToArray with typeof(byte) requires every element to be a boxed byte. If XOR
                     // returned any other numeric type, this conversion would throw and nothing
                     // would be written.
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     // Write blocks until the bytes are handed to the port or WriteTimeout runs
                     // out, and it throws if the port is not open; in either failure stepdspl is
                     // unchanged. No reply is read here, so this call cannot tell whether the meter
@@ -78,10 +78,10 @@
                     // State digit 0 for red. From here the frame is built exactly as in the green
                     // branch, and "010" becomes 0x30 0x31 0x30.
                     stateDataItem += "0";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else
@@ -100,19 +100,19 @@
                 if (_4_S2.BackColor == Color.Green)
                 {
                     stateDataItem += "1";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else if (_4_S2.BackColor == Color.Red)
                 {
                     stateDataItem += "0";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else
@@ -128,19 +128,19 @@
                 if (_4_S3.BackColor == Color.Green)
                 {
                     stateDataItem += "1";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else if (_4_S3.BackColor == Color.Red)
                 {
                     stateDataItem += "0";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else
@@ -156,19 +156,19 @@
                 if (_4_S4.BackColor == Color.Green)
                 {
                     stateDataItem += "1";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else if (_4_S4.BackColor == Color.Red)
                 {
                     stateDataItem += "0";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else
@@ -184,19 +184,19 @@
                 if (_4_S5.BackColor == Color.Green)
                 {
                     stateDataItem += "1";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else if (_4_S5.BackColor == Color.Red)
                 {
                     stateDataItem += "0";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else
@@ -212,19 +212,19 @@
                 if (_4_S6.BackColor == Color.Green)
                 {
                     stateDataItem += "1";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else if (_4_S6.BackColor == Color.Red)
                 {
                     stateDataItem += "0";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else
@@ -240,19 +240,19 @@
                 if (_4_S7.BackColor == Color.Green)
                 {
                     stateDataItem += "1";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else if (_4_S7.BackColor == Color.Red)
                 {
                     stateDataItem += "0";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else
@@ -268,19 +268,19 @@
                 if (_4_S8.BackColor == Color.Green)
                 {
                     stateDataItem += "1";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else if (_4_S8.BackColor == Color.Red)
                 {
                     stateDataItem += "0";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else
@@ -296,19 +296,19 @@
                 if (_4_S9.BackColor == Color.Green)
                 {
                     stateDataItem += "1";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else if (_4_S9.BackColor == Color.Red)
                 {
                     stateDataItem += "0";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else
@@ -324,19 +324,19 @@
                 if (_4_S10.BackColor == Color.Green)
                 {
                     stateDataItem += "1";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else if (_4_S10.BackColor == Color.Red)
                 {
                     stateDataItem += "0";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else
@@ -352,19 +352,19 @@
                 if (_4_S11.BackColor == Color.Green)
                 {
                     stateDataItem += "1";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else if (_4_S11.BackColor == Color.Red)
                 {
                     stateDataItem += "0";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else
@@ -380,19 +380,19 @@
                 if (_4_S12.BackColor == Color.Green)
                 {
                     stateDataItem += "1";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else if (_4_S12.BackColor == Color.Red)
                 {
                     stateDataItem += "0";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else
@@ -408,19 +408,19 @@
                 if (_4_S13.BackColor == Color.Green)
                 {
                     stateDataItem += "1";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else if (_4_S13.BackColor == Color.Red)
                 {
                     stateDataItem += "0";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else
@@ -435,19 +435,19 @@
                 if (_4_S14.BackColor == Color.Green)
                 {
                     stateDataItem += "1";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else if (_4_S14.BackColor == Color.Red)
                 {
                     stateDataItem += "0";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else
@@ -462,19 +462,19 @@
                 if (_4_S15.BackColor == Color.Green)
                 {
                     stateDataItem += "1";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else if (_4_S15.BackColor == Color.Red)
                 {
                     stateDataItem += "0";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else
@@ -489,19 +489,19 @@
                 if (_4_S16.BackColor == Color.Green)
                 {
                     stateDataItem += "1";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else if (_4_S16.BackColor == Color.Red)
                 {
                     stateDataItem += "0";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else
@@ -517,19 +517,19 @@
                 if (_4_S17.BackColor == Color.Green)
                 {
                     stateDataItem += "1";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else if (_4_S17.BackColor == Color.Red)
                 {
                     stateDataItem += "0";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else
@@ -544,19 +544,19 @@
                 if (_4_S18.BackColor == Color.Green)
                 {
                     stateDataItem += "1";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else if (_4_S18.BackColor == Color.Red)
                 {
                     stateDataItem += "0";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else
@@ -572,19 +572,19 @@
                 if (_4_S19.BackColor == Color.Green)
                 {
                     stateDataItem += "1";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else if (_4_S19.BackColor == Color.Red)
                 {
                     stateDataItem += "0";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else
@@ -600,19 +600,19 @@
                 if (_4_S20.BackColor == Color.Green)
                 {
                     stateDataItem += "1";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else if (_4_S20.BackColor == Color.Red)
                 {
                     stateDataItem += "0";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else
@@ -628,19 +628,19 @@
                 if (_4_S21.BackColor == Color.Green)
                 {
                     stateDataItem += "1";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else if (_4_S21.BackColor == Color.Red)
                 {
                     stateDataItem += "0";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else
@@ -656,19 +656,19 @@
                 if (_4_S22.BackColor == Color.Green)
                 {
                     stateDataItem += "1";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else if (_4_S22.BackColor == Color.Red)
                 {
                     stateDataItem += "0";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else
@@ -683,19 +683,19 @@
                 if (_4_S23.BackColor == Color.Green)
                 {
                     stateDataItem += "1";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else if (_4_S23.BackColor == Color.Red)
                 {
                     stateDataItem += "0";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else
@@ -710,19 +710,19 @@
                 if (_4_S24.BackColor == Color.Green)
                 {
                     stateDataItem += "1";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else if (_4_S24.BackColor == Color.Red)
                 {
                     stateDataItem += "0";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else
@@ -738,19 +738,19 @@
                 if (_4_S25.BackColor == Color.Green)
                 {
                     stateDataItem += "1";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else if (_4_S25.BackColor == Color.Red)
                 {
                     stateDataItem += "0";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else
@@ -765,19 +765,19 @@
                 if (_4_S26.BackColor == Color.Green)
                 {
                     stateDataItem += "1";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else if (_4_S26.BackColor == Color.Red)
                 {
                     stateDataItem += "0";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else
@@ -792,19 +792,19 @@
                 if (_4_S27.BackColor == Color.Green)
                 {
                     stateDataItem += "1";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else if (_4_S27.BackColor == Color.Red)
                 {
                     stateDataItem += "0";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else
@@ -820,19 +820,19 @@
                 if (_4_S28.BackColor == Color.Green)
                 {
                     stateDataItem += "1";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else if (_4_S28.BackColor == Color.Red)
                 {
                     stateDataItem += "0";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else
@@ -847,19 +847,19 @@
                 if (_4_S29.BackColor == Color.Green)
                 {
                     stateDataItem += "1";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else if (_4_S29.BackColor == Color.Red)
                 {
                     stateDataItem += "0";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else
@@ -875,19 +875,19 @@
                 if (_4_S30.BackColor == Color.Green)
                 {
                     stateDataItem += "1";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else if (_4_S30.BackColor == Color.Red)
                 {
                     stateDataItem += "0";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else
@@ -902,19 +902,19 @@
                 if (_4_S31.BackColor == Color.Green)
                 {
                     stateDataItem += "1";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else if (_4_S31.BackColor == Color.Red)
                 {
                     stateDataItem += "0";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else
@@ -930,19 +930,19 @@
                 if (_4_S32.BackColor == Color.Green)
                 {
                     stateDataItem += "1";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else if (_4_S32.BackColor == Color.Red)
                 {
                     stateDataItem += "0";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else
@@ -957,19 +957,19 @@
                 if (_4_S33.BackColor == Color.Green)
                 {
                     stateDataItem += "1";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else if (_4_S33.BackColor == Color.Red)
                 {
                     stateDataItem += "0";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else
@@ -984,19 +984,19 @@
                 if (_4_S34.BackColor == Color.Green)
                 {
                     stateDataItem += "1";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else if (_4_S34.BackColor == Color.Red)
                 {
                     stateDataItem += "0";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else
@@ -1012,19 +1012,19 @@
                 if (_4_S35.BackColor == Color.Green)
                 {
                     stateDataItem += "1";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else if (_4_S35.BackColor == Color.Red)
                 {
                     stateDataItem += "0";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else
@@ -1039,19 +1039,19 @@
                 if (_4_S36.BackColor == Color.Green)
                 {
                     stateDataItem += "1";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else if (_4_S36.BackColor == Color.Red)
                 {
                     stateDataItem += "0";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else
@@ -1066,19 +1066,19 @@
                 if (_4_S37.BackColor == Color.Green)
                 {
                     stateDataItem += "1";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else if (_4_S37.BackColor == Color.Red)
                 {
                     stateDataItem += "0";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else
@@ -1093,19 +1093,19 @@
                 if (_4_S38.BackColor == Color.Green)
                 {
                     stateDataItem += "1";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else if (_4_S38.BackColor == Color.Red)
                 {
                     stateDataItem += "0";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else
@@ -1121,19 +1121,19 @@
                 if (_4_S39.BackColor == Color.Green)
                 {
                     stateDataItem += "1";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else if (_4_S39.BackColor == Color.Red)
                 {
                     stateDataItem += "0";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else
@@ -1149,19 +1149,19 @@
                 if (_4_S40.BackColor == Color.Green)
                 {
                     stateDataItem += "1";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else if (_4_S40.BackColor == Color.Red)
                 {
                     stateDataItem += "0";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else
@@ -1176,19 +1176,19 @@
                 if (_4_S41.BackColor == Color.Green)
                 {
                     stateDataItem += "1";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else if (_4_S41.BackColor == Color.Red)
                 {
                     stateDataItem += "0";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else
@@ -1204,19 +1204,19 @@
                 if (_4_S42.BackColor == Color.Green)
                 {
                     stateDataItem += "1";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else if (_4_S42.BackColor == Color.Red)
                 {
                     stateDataItem += "0";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else
@@ -1231,19 +1231,19 @@
                 if (_4_S43.BackColor == Color.Green)
                 {
                     stateDataItem += "1";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else if (_4_S43.BackColor == Color.Red)
                 {
                     stateDataItem += "0";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else
@@ -1258,19 +1258,19 @@
                 if (_4_S44.BackColor == Color.Green)
                 {
                     stateDataItem += "1";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else if (_4_S44.BackColor == Color.Red)
                 {
                     stateDataItem += "0";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else
@@ -1286,19 +1286,19 @@
                 if (_4_S45.BackColor == Color.Green)
                 {
                     stateDataItem += "1";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else if (_4_S45.BackColor == Color.Red)
                 {
                     stateDataItem += "0";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else
@@ -1313,19 +1313,19 @@
                 if (_4_S46.BackColor == Color.Green)
                 {
                     stateDataItem += "1";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else if (_4_S46.BackColor == Color.Red)
                 {
                     stateDataItem += "0";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else
@@ -1340,19 +1340,19 @@
                 if (_4_S47.BackColor == Color.Green)
                 {
                     stateDataItem += "1";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else if (_4_S47.BackColor == Color.Red)
                 {
                     stateDataItem += "0";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else
@@ -1368,19 +1368,19 @@
                 if (_4_S48.BackColor == Color.Green)
                 {
                     stateDataItem += "1";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else if (_4_S48.BackColor == Color.Red)
                 {
                     stateDataItem += "0";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else
@@ -1395,19 +1395,19 @@
                 if (_4_S49.BackColor == Color.Green)
                 {
                     stateDataItem += "1";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else if (_4_S49.BackColor == Color.Red)
                 {
                     stateDataItem += "0";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else
@@ -1423,19 +1423,19 @@
                 if (_4_S50.BackColor == Color.Green)
                 {
                     stateDataItem += "1";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else if (_4_S50.BackColor == Color.Red)
                 {
                     stateDataItem += "0";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else
@@ -1450,19 +1450,19 @@
                 if (_4_S51.BackColor == Color.Green)
                 {
                     stateDataItem += "1";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else if (_4_S51.BackColor == Color.Red)
                 {
                     stateDataItem += "0";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else
@@ -1478,19 +1478,19 @@
                 if (_4_S52.BackColor == Color.Green)
                 {
                     stateDataItem += "1";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else if (_4_S52.BackColor == Color.Red)
                 {
                     stateDataItem += "0";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else
@@ -1505,19 +1505,19 @@
                 if (_4_S53.BackColor == Color.Green)
                 {
                     stateDataItem += "1";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else if (_4_S53.BackColor == Color.Red)
                 {
                     stateDataItem += "0";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else
@@ -1532,19 +1532,19 @@
                 if (_4_S54.BackColor == Color.Green)
                 {
                     stateDataItem += "1";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else if (_4_S54.BackColor == Color.Red)
                 {
                     stateDataItem += "0";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else
@@ -1560,19 +1560,19 @@
                 if (_4_S55.BackColor == Color.Green)
                 {
                     stateDataItem += "1";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else if (_4_S55.BackColor == Color.Red)
                 {
                     stateDataItem += "0";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else
@@ -1587,19 +1587,19 @@
                 if (_4_S56.BackColor == Color.Green)
                 {
                     stateDataItem += "1";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else if (_4_S56.BackColor == Color.Red)
                 {
                     stateDataItem += "0";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else
@@ -1614,19 +1614,19 @@
                 if (_4_S57.BackColor == Color.Green)
                 {
                     stateDataItem += "1";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else if (_4_S57.BackColor == Color.Red)
                 {
                     stateDataItem += "0";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else
@@ -1642,19 +1642,19 @@
                 if (_4_S58.BackColor == Color.Green)
                 {
                     stateDataItem += "1";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else if (_4_S58.BackColor == Color.Red)
                 {
                     stateDataItem += "0";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else
@@ -1669,19 +1669,19 @@
                 if (_4_S59.BackColor == Color.Green)
                 {
                     stateDataItem += "1";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else if (_4_S59.BackColor == Color.Red)
                 {
                     stateDataItem += "0";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else
@@ -1697,19 +1697,19 @@
                 if (_4_S60.BackColor == Color.Green)
                 {
                     stateDataItem += "1";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else if (_4_S60.BackColor == Color.Red)
                 {
                     stateDataItem += "0";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else
@@ -1724,19 +1724,19 @@
                 if (_4_S61.BackColor == Color.Green)
                 {
                     stateDataItem += "1";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else if (_4_S61.BackColor == Color.Red)
                 {
                     stateDataItem += "0";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else
@@ -1752,19 +1752,19 @@
                 if (_4_S62.BackColor == Color.Green)
                 {
                     stateDataItem += "1";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else if (_4_S62.BackColor == Color.Red)
                 {
                     stateDataItem += "0";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else
@@ -1779,19 +1779,19 @@
                 if (_4_S63.BackColor == Color.Green)
                 {
                     stateDataItem += "1";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else if (_4_S63.BackColor == Color.Red)
                 {
                     stateDataItem += "0";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else
@@ -1806,19 +1806,19 @@
                 if (_4_S64.BackColor == Color.Green)
                 {
                     stateDataItem += "1";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else if (_4_S64.BackColor == Color.Red)
                 {
                     stateDataItem += "0";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else
@@ -1833,19 +1833,19 @@
                 if (_4_S65.BackColor == Color.Green)
                 {
                     stateDataItem += "1";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else if (_4_S65.BackColor == Color.Red)
                 {
                     stateDataItem += "0";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else
@@ -1860,19 +1860,19 @@
                 if (_4_S66.BackColor == Color.Green)
                 {
                     stateDataItem += "1";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else if (_4_S66.BackColor == Color.Red)
                 {
                     stateDataItem += "0";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else
@@ -1887,19 +1887,19 @@
                 if (_4_S67.BackColor == Color.Green)
                 {
                     stateDataItem += "1";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else if (_4_S67.BackColor == Color.Red)
                 {
                     stateDataItem += "0";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else
@@ -1915,19 +1915,19 @@
                 if (_4_S68.BackColor == Color.Green)
                 {
                     stateDataItem += "1";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else if (_4_S68.BackColor == Color.Red)
                 {
                     stateDataItem += "0";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else
@@ -1942,19 +1942,19 @@
                 if (_4_S69.BackColor == Color.Green)
                 {
                     stateDataItem += "1";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else if (_4_S69.BackColor == Color.Red)
                 {
                     stateDataItem += "0";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else
@@ -1970,19 +1970,19 @@
                 if (_4_S70.BackColor == Color.Green)
                 {
                     stateDataItem += "1";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else if (_4_S70.BackColor == Color.Red)
                 {
                     stateDataItem += "0";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else
@@ -1997,19 +1997,19 @@
                 if (_4_S71.BackColor == Color.Green)
                 {
                     stateDataItem += "1";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else if (_4_S71.BackColor == Color.Red)
                 {
                     stateDataItem += "0";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else
@@ -2025,19 +2025,19 @@
                 if (_4_S72.BackColor == Color.Green)
                 {
                     stateDataItem += "1";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else if (_4_S72.BackColor == Color.Red)
                 {
                     stateDataItem += "0";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else
@@ -2052,19 +2052,19 @@
                 if (_4_S73.BackColor == Color.Green)
                 {
                     stateDataItem += "1";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else if (_4_S73.BackColor == Color.Red)
                 {
                     stateDataItem += "0";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else
@@ -2079,19 +2079,19 @@
                 if (_4_S74.BackColor == Color.Green)
                 {
                     stateDataItem += "1";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else if (_4_S74.BackColor == Color.Red)
                 {
                     stateDataItem += "0";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else
@@ -2108,19 +2108,19 @@
                 if (_4_S75.BackColor == Color.Green)
                 {
                     stateDataItem += "1";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else if (_4_S75.BackColor == Color.Red)
                 {
                     stateDataItem += "0";
-                    dataSpy.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
-                    dataSpy.AddRange(new byte[] { 0x29, 0x03 });
-                    dataSpy.Add(XOR(dataSpy));
-                    byte[] senddspl = (byte[])dataSpy.ToArray(typeof(byte));
+                    buff.AddRange(System.Text.Encoding.ASCII.GetBytes((int.Parse(stateDataItem).ToString("D3"))));
+                    buff.AddRange(new byte[] { 0x29, 0x03 });
+                    buff.Add(XOR(buff));
+                    byte[] senddspl = (byte[])buff.ToArray(typeof(byte));
                     serialport.Write(senddspl, 0, senddspl.Length);
                 }
                 else

@@ -22,308 +22,308 @@ namespace IEC1107C_4P
         /// </summary>
         private int Nopage4P()//4P page中非灰色方块的数量
         {
-            int nn = 0;
+            int count = 0;
             if (this._4_S1.BackColor != Color.Gainsboro)
             {
-                nn += 1;
+                count += 1;
             }
             if (this._4_S2.BackColor != Color.Gainsboro)
             {
-                nn += 1;
+                count += 1;
             }
             if (this._4_S3.BackColor != Color.Gainsboro)
             {
-                nn += 1;
+                count += 1;
             }
             if (this._4_S4.BackColor != Color.Gainsboro)
             {
-                nn += 1;
+                count += 1;
             }
             if (this._4_S5.BackColor != Color.Gainsboro)
             {
-                nn += 1;
+                count += 1;
             }
             if (this._4_S6.BackColor != Color.Gainsboro)
             {
-                nn += 1;
+                count += 1;
             }
             if (this._4_S7.BackColor != Color.Gainsboro)
             {
-                nn += 1;
+                count += 1;
             }
             if (this._4_S8.BackColor != Color.Gainsboro)
             {
-                nn += 1;
+                count += 1;
             }
             if (this._4_S9.BackColor != Color.Gainsboro)
             {
-                nn += 1;
+                count += 1;
             }
             if (this._4_S10.BackColor != Color.Gainsboro)
             {
-                nn += 1;
+                count += 1;
             }
             if (this._4_S11.BackColor != Color.Gainsboro)
             {
-                nn += 1;
+                count += 1;
             }
             if (this._4_S12.BackColor != Color.Gainsboro)
             {
-                nn += 1;
+                count += 1;
             }
             if (this._4_S13.BackColor != Color.Gainsboro)
             {
-                nn += 1;
+                count += 1;
             }
             if (this._4_S14.BackColor != Color.Gainsboro)
             {
-                nn += 1;
+                count += 1;
             }
             if (this._4_S15.BackColor != Color.Gainsboro)
             {
-                nn += 1;
+                count += 1;
             }
             if (this._4_S16.BackColor != Color.Gainsboro)
             {
-                nn += 1;
+                count += 1;
             }
             if (this._4_S17.BackColor != Color.Gainsboro)
             {
-                nn += 1;
+                count += 1;
             }
             if (this._4_S18.BackColor != Color.Gainsboro)
             {
-                nn += 1;
+                count += 1;
             }
             if (this._4_S19.BackColor != Color.Gainsboro)
             {
-                nn += 1;
+                count += 1;
             }
             if (this._4_S20.BackColor != Color.Gainsboro)
             {
-                nn += 1;
+                count += 1;
             }
             if (this._4_S21.BackColor != Color.Gainsboro)
             {
-                nn += 1;
+                count += 1;
             }
             if (this._4_S22.BackColor != Color.Gainsboro)
             {
-                nn += 1;
+                count += 1;
             }
             if (this._4_S23.BackColor != Color.Gainsboro)
             {
-                nn += 1;
+                count += 1;
             }
             if (this._4_S24.BackColor != Color.Gainsboro)
             {
-                nn += 1;
+                count += 1;
             }
             if (this._4_S25.BackColor != Color.Gainsboro)
             {
-                nn += 1;
+                count += 1;
             }
             if (this._4_S26.BackColor != Color.Gainsboro)
             {
-                nn += 1;
+                count += 1;
             }
             if (this._4_S27.BackColor != Color.Gainsboro)
             {
-                nn += 1;
+                count += 1;
             }
             if (this._4_S28.BackColor != Color.Gainsboro)
             {
-                nn += 1;
+                count += 1;
             }
             if (this._4_S29.BackColor != Color.Gainsboro)
             {
-                nn += 1;
+                count += 1;
             }
             if (this._4_S30.BackColor != Color.Gainsboro)
             {
-                nn += 1;
+                count += 1;
             }
             if (this._4_S31.BackColor != Color.Gainsboro)
             {
-                nn += 1;
+                count += 1;
             }
             if (this._4_S32.BackColor != Color.Gainsboro)
             {
-                nn += 1;
+                count += 1;
             }
             if (this._4_S33.BackColor != Color.Gainsboro)
             {
-                nn += 1;
+                count += 1;
             }
             if (this._4_S34.BackColor != Color.Gainsboro)
             {
-                nn += 1;
+                count += 1;
             }
             if (this._4_S35.BackColor != Color.Gainsboro)
             {
-                nn += 1;
+                count += 1;
             }
             if (this._4_S36.BackColor != Color.Gainsboro)
             {
-                nn += 1;
+                count += 1;
             }
             if (this._4_S37.BackColor != Color.Gainsboro)
             {
-                nn += 1;
+                count += 1;
             }
             if (this._4_S38.BackColor != Color.Gainsboro)
             {
-                nn += 1;
+                count += 1;
             }
             if (this._4_S39.BackColor != Color.Gainsboro)
             {
-                nn += 1;
+                count += 1;
             }
             if (this._4_S40.BackColor != Color.Gainsboro)
             {
-                nn += 1;
+                count += 1;
             }
             if (this._4_S41.BackColor != Color.Gainsboro)
             {
-                nn += 1;
+                count += 1;
             }
             if (this._4_S42.BackColor != Color.Gainsboro)
             {
-                nn += 1;
+                count += 1;
             }
             if (this._4_S43.BackColor != Color.Gainsboro)
             {
-                nn += 1;
+                count += 1;
             }
             if (this._4_S44.BackColor != Color.Gainsboro)
             {
-                nn += 1;
+                count += 1;
             }
             if (this._4_S45.BackColor != Color.Gainsboro)
             {
-                nn += 1;
+                count += 1;
             }
             if (this._4_S46.BackColor != Color.Gainsboro)
             {
-                nn += 1;
+                count += 1;
             }
             if (this._4_S47.BackColor != Color.Gainsboro)
             {
-                nn += 1;
+                count += 1;
             }
             if (this._4_S48.BackColor != Color.Gainsboro)
             {
-                nn += 1;
+                count += 1;
             }
             if (this._4_S49.BackColor != Color.Gainsboro)
             {
-                nn += 1;
+                count += 1;
             }
             if (this._4_S50.BackColor != Color.Gainsboro)
             {
-                nn += 1;
+                count += 1;
             }
             if (this._4_S51.BackColor != Color.Gainsboro)
             {
-                nn += 1;
+                count += 1;
             }
             if (this._4_S52.BackColor != Color.Gainsboro)
             {
-                nn += 1;
+                count += 1;
             }
             if (this._4_S53.BackColor != Color.Gainsboro)
             {
-                nn += 1;
+                count += 1;
             }
             if (this._4_S54.BackColor != Color.Gainsboro)
             {
-                nn += 1;
+                count += 1;
             }
             if (this._4_S55.BackColor != Color.Gainsboro)
             {
-                nn += 1;
+                count += 1;
             }
             if (this._4_S56.BackColor != Color.Gainsboro)
             {
-                nn += 1;
+                count += 1;
             }
             if (this._4_S57.BackColor != Color.Gainsboro)
             {
-                nn += 1;
+                count += 1;
             }
             if (this._4_S58.BackColor != Color.Gainsboro)
             {
-                nn += 1;
+                count += 1;
             }
             if (this._4_S59.BackColor != Color.Gainsboro)
             {
-                nn += 1;
+                count += 1;
             }
             if (this._4_S60.BackColor != Color.Gainsboro)
             {
-                nn += 1;
+                count += 1;
             }
             if (this._4_S61.BackColor != Color.Gainsboro)
             {
-                nn += 1;
+                count += 1;
             }
             if (this._4_S62.BackColor != Color.Gainsboro)
             {
-                nn += 1;
+                count += 1;
             }
             if (this._4_S63.BackColor != Color.Gainsboro)
             {
-                nn += 1;
+                count += 1;
             }
             if (this._4_S64.BackColor != Color.Gainsboro)
             {
-                nn += 1;
+                count += 1;
             }
             if (this._4_S65.BackColor != Color.Gainsboro)
             {
-                nn += 1;
+                count += 1;
             }
             if (this._4_S66.BackColor != Color.Gainsboro)
             {
-                nn += 1;
+                count += 1;
             }
             if (this._4_S67.BackColor != Color.Gainsboro)
             {
-                nn += 1;
+                count += 1;
             }
             if (this._4_S68.BackColor != Color.Gainsboro)
             {
-                nn += 1;
+                count += 1;
             }
             if (this._4_S69.BackColor != Color.Gainsboro)
             {
-                nn += 1;
+                count += 1;
             }
             if (this._4_S70.BackColor != Color.Gainsboro)
             {
-                nn += 1;
+                count += 1;
             }
             if (this._4_S71.BackColor != Color.Gainsboro)
             {
-                nn += 1;
+                count += 1;
             }
             if (this._4_S72.BackColor != Color.Gainsboro)
             {
-                nn += 1;
+                count += 1;
             }
             if (this._4_S73.BackColor != Color.Gainsboro)
             {
-                nn += 1;
+                count += 1;
             }
             if (this._4_S74.BackColor != Color.Gainsboro)
             {
-                nn += 1;
+                count += 1;
             }
             if (this._4_S75.BackColor != Color.Gainsboro)
             {
-                nn += 1;
+                count += 1;
             }
-            return nn;
+            return count;
         }
 
           private void serialport_DataReceived(object sender, SerialDataReceivedEventArgs e)
@@ -637,23 +637,23 @@ namespace IEC1107C_4P
                 case 13:
                     if (readbuffer.Length == 1 && readbuffer[0] == 6)       //06(0x06)–确认控制字符。
                     {
-                        // stepdspl counts the acknowledged item writes. setDISPLAY4P is expected
-                        // to use it to pick the next item, so this increment must come before the
+                        // stepdspl is the number of the item just acknowledged. setDISPLAY4P
+                        // picks the next item from it, so this increment must come before the
                         // call.
                         stepdspl++;
                        
                         if (rec_lab.Text == " 4P ") 
                         {
                             // At 76 and above, the last write has been acknowledged, so the timer
-                            // is stopped and completion is reported. ttt and the progress bar move
+                            // is stopped and completion is reported. ackCount and the progress bar move
                             // once per ACK, including the last one.
                             if (stepdspl < 76)
                             {
 
-                                ttt += 1;
+                                ackCount += 1;
                                 progressBar1.PerformStep();
 
-                                st_lb.Text = ttt.ToString() + "/" + no.ToString();
+                                st_lb.Text = ackCount.ToString() + "/" + itemTotal.ToString();
 
                                 setDISPLAY4P();
 
@@ -661,9 +661,9 @@ namespace IEC1107C_4P
                             else 
 
                             {
-                                ttt += 1;
+                                ackCount += 1;
                                 progressBar1.PerformStep();
-                                st_lb.Text = ttt.ToString() + "/" + no.ToString();
+                                st_lb.Text = ackCount.ToString() + "/" + itemTotal.ToString();
                                 timerOut.Stop();
                                 MessageBox.Show(back[4]);
                             }
