@@ -18,19 +18,19 @@ namespace IEC1107C_4P
 
         private int flowNo;
         private int timeCount;
-        private int cl;
-        private int cs;
+        private int activeTimer;
+        private int clearSelectTicks;
         private int Raddr;
         private string localPath;
         private string defaultLang;
         private int _vernum;
 
-        private int t;
-        private int y;
-        private int u;
+        private int multiReadCode;
+        private int singleReadCode;
+        private int settingCode;
         private bool CBflag;
-        private int s2t;
-        private int isV;
+        private int modelGroup;
+        private int hasPhaseLine;
         private string strtemp = "";
         private string ChSum = "";
         private string _mVer = "2.18：";
@@ -344,7 +344,7 @@ namespace IEC1107C_4P
         /// </summary>
         private void choose_btn_Click(object sender, EventArgs e)
         {
-            cs = 0;
+            clearSelectTicks = 0;
             shibie_1P4P();
             t_cmd.Clear();
             if (select.ShowDialog() == DialogResult.OK)
@@ -490,11 +490,11 @@ namespace IEC1107C_4P
                     i++;
                     t_cmd.Add(20);
                 }
-                // CT ratio is only queued for models with s2t 0 or 3, matching the lists built in
+                // CT ratio is only queued for models with modelGroup 0 or 3, matching the lists built in
                 // shibie_1P4P, even if the box was left ticked.
                 if (select.checkBox21.Checked)              //CT比例,2P表的电压电流互感器变比
                 {
-                    if (s2t == 0 || s2t == 3)
+                    if (modelGroup == 0 || modelGroup == 3)
                     {
                         richTextBox1.AppendText(i + ": " + select.checkBox21.Text + "\r");
                         i++;
@@ -519,10 +519,10 @@ namespace IEC1107C_4P
                     i++;
                     t_cmd.Add(24);
                 }
-                // Baud rate and ID are only queued for s2t 0 or 2.
+                // Baud rate and ID are only queued for modelGroup 0 or 2.
                 if (select.checkBox25.Checked)              //波特率
                 {
-                    if (s2t == 0 || s2t == 2)
+                    if (modelGroup == 0 || modelGroup == 2)
                     {
                         richTextBox1.AppendText(i + ": " + select.checkBox25.Text + "\r");
                         i++;
@@ -531,7 +531,7 @@ namespace IEC1107C_4P
                 }
                 if (select.checkBox26.Checked)              //Modbus/MbusID
                 {
-                    if (s2t == 0 || s2t == 2)
+                    if (modelGroup == 0 || modelGroup == 2)
                     {
                         richTextBox1.AppendText(i + ": " + select.checkBox26.Text + "\r");
                         i++;
@@ -556,8 +556,8 @@ namespace IEC1107C_4P
                     i++;
                     t_cmd.Add(29);
                 }
-                // Phase line is only queued when isV is 1.
-                if (select.checkBox30.Checked && isV == 1)              //相线(3/4P)
+                // Phase line is only queued when hasPhaseLine is 1.
+                if (select.checkBox30.Checked && hasPhaseLine == 1)              //相线(3/4P)
                 {
                     richTextBox1.AppendText(i + ": " + select.checkBox30.Text + "\r");
                     i++;
@@ -603,7 +603,7 @@ namespace IEC1107C_4P
                 return;
             }
             timeCount = 0;
-            cl = 0;
+            activeTimer = 0;
             timerOut.Start();
             returnDataBox.Text = string.Empty;
             // The multi-read always starts with the sign-on for item 31 (checkBox31). Without it
@@ -612,7 +612,7 @@ namespace IEC1107C_4P
             if (select.checkBox31.Checked)
             {
                 flowNo = 1;                                 //读重启模块信息
-                t = 31;
+                multiReadCode = 31;
                 read_1_btn.Enabled = false;
                 read_btn.Enabled = false;
                 write_btn.Enabled = false;
@@ -633,81 +633,81 @@ namespace IEC1107C_4P
                 return;
             }
             returnDataBox.Text = string.Empty;
-            // Maps the chosen text to the item code y. The match is by text, not by list index,
+            // Maps the chosen text to the item code singleReadCode. The match is by text, not by list index,
             // because shibie_1P4P leaves items out depending on model and level. readone[20] maps
             // to 31 and readone[21] to 21, so indices and codes do not line up here.
             if (comboBox2.Text == readone[0])
-                y = 1;       //程序中，y要比表中实际的序列号大1，
+                singleReadCode = 1;       //程序中，singleReadCode要比表中实际的序列号大1，
             else if (comboBox2.Text == readone[1])
-                y = 2;
+                singleReadCode = 2;
             else if (comboBox2.Text == readone[2])
-                y = 3;
+                singleReadCode = 3;
             else if (comboBox2.Text == readone[3])
-                y = 4;
+                singleReadCode = 4;
             else if (comboBox2.Text == readone[4])
-                y = 5;
+                singleReadCode = 5;
             else if (comboBox2.Text == readone[5])
-                y = 6;
+                singleReadCode = 6;
             else if (comboBox2.Text == readone[6])
-                y = 7;
+                singleReadCode = 7;
             else if (comboBox2.Text == readone[7])
-                y = 8;
+                singleReadCode = 8;
             else if (comboBox2.Text == readone[8])
-                y = 9;
+                singleReadCode = 9;
             else if (comboBox2.Text == readone[9])
-                y = 10;
+                singleReadCode = 10;
             else if (comboBox2.Text == readone[10])
-                y = 11;
+                singleReadCode = 11;
             else if (comboBox2.Text == readone[11])
-                y = 12;
+                singleReadCode = 12;
             else if (comboBox2.Text == readone[12])
-                y = 13;
+                singleReadCode = 13;
             else if (comboBox2.Text == readone[13])
-                y = 14;
+                singleReadCode = 14;
             else if (comboBox2.Text == readone[14])
-                y = 15;
+                singleReadCode = 15;
             else if (comboBox2.Text == readone[15])
-                y = 16;
+                singleReadCode = 16;
             else if (comboBox2.Text == readone[16])
-                y = 17;
+                singleReadCode = 17;
             else if (comboBox2.Text == readone[17])
-                y = 18;
+                singleReadCode = 18;
             else if (comboBox2.Text == readone[18])
-                y = 19;
+                singleReadCode = 19;
             else if (comboBox2.Text == readone[19])
-                y = 20;
+                singleReadCode = 20;
             else if (comboBox2.Text == readone[21])    //LCD Disp. Item
-                y = 21;
+                singleReadCode = 21;
             else if (comboBox2.Text == readone[22])
-                y = 22;
+                singleReadCode = 22;
             else if (comboBox2.Text == readone[23])
-                y = 23;
+                singleReadCode = 23;
             else if (comboBox2.Text == readone[24])
-                y = 24;
+                singleReadCode = 24;
             else if (comboBox2.Text == readone[25])
-                y = 25;
+                singleReadCode = 25;
             else if (comboBox2.Text == readone[26])
-                y = 26;
+                singleReadCode = 26;
             else if (comboBox2.Text == readone[27])    //显示有功状态文字
-                y = 27;
+                singleReadCode = 27;
             else if (comboBox2.Text == readone[28])    //可按键操作电量
-                y = 28;
+                singleReadCode = 28;
             else if (comboBox2.Text == readone[29])    //电表地址
-                y = 29;
+                singleReadCode = 29;
             else if (comboBox2.Text == readone[20])    //电能表参数
-                y = 31;
+                singleReadCode = 31;
             else if (comboBox2.Text == readone[30])    //相线
-                y = 30;
+                singleReadCode = 30;
             else if (comboBox2.Text == "Quadrant")      //象限1/2/3/4
-                y = 32;
+                singleReadCode = 32;
             else if (comboBox2.Text == "Powerdown Count")
-                y = 33;
+                singleReadCode = 33;
             else if (comboBox2.Text == "Set Tariff")
-                y = 34;
+                singleReadCode = 34;
             else if (comboBox2.Text == "LCD Password")
-                y = 35;
+                singleReadCode = 35;
             else if (comboBox2.Text == "Total/L1/L2/L3Reactive power")
-                y = 36;
+                singleReadCode = 36;
             else
             {
                 MessageBox.Show(zhuBack[11]);
@@ -717,7 +717,7 @@ namespace IEC1107C_4P
             read_btn.Enabled = false;
             write_btn.Enabled = false;
             timeCount = 0;
-            cl = 0;
+            activeTimer = 0;
             timerOut.Start();
             flowNo = 5;
             step1();
@@ -725,7 +725,7 @@ namespace IEC1107C_4P
         }
         /// <summary>
         /// Write entry point: checks the address and the value, maps the setting text to the write
-        /// code u, then runs sign-on, acknowledgement, password and write (flowNo 9 onward).
+        /// code (settingCode), then runs sign-on, acknowledgement, password and write (flowNo 9 onward).
         /// </summary>
         private void write_btn_Click(object sender, EventArgs e)
         {
@@ -743,17 +743,17 @@ namespace IEC1107C_4P
             if (!inputCheck())
                 return;
             if (comboBox1.Text == sets[0])
-                u = 1;
+                settingCode = 1;
             else if (comboBox1.Text == sets[1])
             {
-                u = 3;
+                settingCode = 3;
                 // Firmware levels 1 to 3 write the code directly. Levels 4 to 10 first read the
-                // current code (y 19 with CBflag set), and the reply handler starts the write only
+                // current code (singleReadCode 19 with CBflag set), and the reply handler starts the write only
                 // if the meter is not already at code 10. For any other level, execution continues
-                // below and u stays 3.
+                // below and settingCode stays 3.
                 if (ChVer() == 1 || ChVer() == 2 || ChVer() == 3)
                 {
-                    cl = 0;
+                    activeTimer = 0;
                     timeCount = 0;
                     timerOut.Start();
                     read_1_btn.Enabled = false;
@@ -765,7 +765,7 @@ namespace IEC1107C_4P
                 }
                 else if (ChVer() == 4 || ChVer() == 5 || ChVer() == 6 || ChVer() == 7 || ChVer() == 8 || ChVer() == 9 || ChVer() == 10)
                 {
-                    // CBflag tells the y 19 reply handler that this read is a pre-write check, not
+                    // CBflag tells the singleReadCode 19 reply handler that this read is a pre-write check, not
                     // a user read. The handler clears it again.
                     CBflag = true;
                     // Choosing code 10 needs an extra confirmation. Cancel clears the selection so
@@ -774,12 +774,12 @@ namespace IEC1107C_4P
                     {
                         if (MessageBox.Show("WARNING: After pressing OK and programming code 10 to the meter you cannot change the meter code anymore.", "Warning", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning) == DialogResult.OK)
                         {
-                            y = 19;             //读取合并代码
+                            singleReadCode = 19;             //读取合并代码
                             read_1_btn.Enabled = false;
                             read_btn.Enabled = false;
                             write_btn.Enabled = false;
                             timeCount = 0;
-                            cl = 0;
+                            activeTimer = 0;
                             timerOut.Start();
                             flowNo = 5;
                             step1();
@@ -793,12 +793,12 @@ namespace IEC1107C_4P
                     }
                     else
                     {
-                        y = 19;             //读取合并代码
+                        singleReadCode = 19;             //读取合并代码
                         read_1_btn.Enabled = false;
                         read_btn.Enabled = false;
                         write_btn.Enabled = false;
                         timeCount = 0;
-                        cl = 0;
+                        activeTimer = 0;
                         timerOut.Start();
                         flowNo = 5;
                         step1();
@@ -810,37 +810,37 @@ namespace IEC1107C_4P
 
             }
             else if (comboBox1.Text == sets[2])
-                u = 4;
+                settingCode = 4;
             else if (comboBox1.Text == sets[3])
-                u = 6;
+                settingCode = 6;
             else if (comboBox1.Text == sets[4])
-                u = 7;
+                settingCode = 7;
             else if (comboBox1.Text == sets[5])
-                u = 8;
+                settingCode = 8;
             else if (comboBox1.Text == sets[6])
-                u = 9;
+                settingCode = 9;
             else if (comboBox1.Text == sets[7])
-                u = 10;
+                settingCode = 10;
             else if (comboBox1.Text == sets[8])
-                u = 11;
+                settingCode = 11;
             else if (comboBox1.Text == "Clear Powerdown Count")
-                u = 16;            //清可按键操作电量
+                settingCode = 16;            //清可按键操作电量
             else if (comboBox1.Text == "Set Tariff")
-                u = 17;
+                settingCode = 17;
             else if (comboBox1.Text == "LCD Password")
-                u = 18;
-            // sets[9] is written with cl 1, which uses timer1 (1 s ticks, gives up after 3 ticks).
+                settingCode = 18;
+            // sets[9] is written with activeTimer 1, which uses timer1 (1 s ticks, gives up after 3 ticks).
             // All other writes use timerOut.
             if (comboBox1.Text == sets[9])
             {
-                u = 15;
-                cl = 1;
+                settingCode = 15;
+                activeTimer = 1;
                 timeCount = 0;
                 timer1.Start();
             }
             else
             {
-                cl = 0;
+                activeTimer = 0;
                 timeCount = 0;
                 timerOut.Start();
             }
@@ -947,14 +947,14 @@ namespace IEC1107C_4P
             serialport.Write(cmd, 0, cmd.Length);
         }
         /// <summary>
-        /// Builds the read request for code t. A code with no case still sends a frame with no item
+        /// Builds the read request for multiReadCode. A code with no case still sends a frame with no item
         /// field, which the meter is expected to reject.
         /// </summary>
         private void step04()
         {
             ArrayList buff = new ArrayList();
             buff.AddRange(new byte[] { 0x01, 0x52, 0x31, 0x02 });
-            switch (t)
+            switch (multiReadCode)
             {
                 case 1:
                     buff.AddRange(new byte[] { 0x30, 0x30, 0x35, 0x31, 0x28 });     //正向有功电量
@@ -1123,14 +1123,14 @@ namespace IEC1107C_4P
             serialport.Write(cmd, 0, cmd.Length);
         }
         /// <summary>
-        /// Same request layout as step04 but keyed on y. Several codes differ between the two
-        /// tables (27 to 31, and 32/33 swap), so t codes and y codes are not interchangeable.
+        /// Same request layout as step04 but keyed on singleReadCode. Several codes differ between the two
+        /// tables (29/31 and 32/33 swap), so multi-read codes and single-read codes are not interchangeable.
         /// </summary>
         private void step4()
         {
             ArrayList buff = new ArrayList();
             buff.AddRange(new byte[] { 0x01, 0x52, 0x31, 0x02 });
-            switch (y)
+            switch (singleReadCode)
             {
                 case 1:
                     buff.AddRange(new byte[] { 0x30, 0x30, 0x35, 0x31, 0x28 });     //正有	0x31
@@ -1293,15 +1293,15 @@ namespace IEC1107C_4P
             serialport.Write(buffer, 0, buffer.Length);
         }
         /// <summary>
-        /// Builds the write frame for setting u. Values typed in set_edt are sent as ASCII digits.
+        /// Builds the write frame for settingCode. Values typed in set_edt are sent as ASCII digits.
         /// Combo-box settings send a digit derived from SelectedIndex, so the list order there must
-        /// not change. An unknown u sends an empty field.
+        /// not change. An unknown settingCode sends an empty field.
         /// </summary>
         private void step004()
         {
             ArrayList buff = new ArrayList();
             buff.AddRange(new byte[] { 0x01, 0x57, 0x31, 0x02 });
-            switch (u)
+            switch (settingCode)
             {
                 case 1:
                     buff.AddRange(new byte[] { 0x30, 0x30, 0x33, 0x30, 0x28 });
@@ -1365,7 +1365,7 @@ namespace IEC1107C_4P
                     break;
                 case 11:
                     buff.AddRange(new byte[] { 0x30, 0x31, 0x37, 0x30, 0x28 });
-                    // SelectedIndex 0..2 is sent as digits 0..2. This matches the y 31 read, which
+                    // SelectedIndex 0..2 is sent as digits 0..2. This matches the singleReadCode 31 read, which
                     // shows the same three messages (32 to 34) for 0, 1 and 2.
                     if (sooutput_cb.SelectedIndex == 0)
                         buff.AddRange(new byte[] { 0x30 });
@@ -1450,20 +1450,20 @@ namespace IEC1107C_4P
                     read_1_btn.Enabled = true;
                     read_btn.Enabled = true;
                     write_btn.Enabled = true;
-                    // cl records which timer the current job started, so each path stops the right
+                    // activeTimer records which timer the current job started, so each path stops the right
                     // one.
-                    if (cl == 0)
+                    if (activeTimer == 0)
                         timerOut.Stop();
-                    else if (cl == 1)
+                    else if (activeTimer == 1)
                         timer1.Stop();
                     MessageBox.Show(ex.ToString());
                 }));
             }
         }
         /// <summary>
-        /// State machine driven by flowNo. 1→2→4 is the multi-read (step01/02/04, item in t). 5→6→8
-        /// is the single read and address discovery (step1/2/4, item in y). 9→10→11→12 is the write
-        /// (step001..004, setting in u). flowNo 0 means idle. Each branch sets the next flowNo
+        /// State machine driven by flowNo. 1→2→4 is the multi-read (step01/02/04, item in multiReadCode). 5→6→8
+        /// is the single read and address discovery (step1/2/4, item in singleReadCode). 9→10→11→12 is the write
+        /// (step001..004, setting in settingCode). flowNo 0 means idle. Each branch sets the next flowNo
         /// before sending, so the reply is routed to the right branch.
         /// </summary>
         private void DataProcess(byte[] readbuffer, int len)
@@ -1482,41 +1482,41 @@ namespace IEC1107C_4P
                     || byteEquals(right_buf3, readbuffer) || byteEquals(right_buf4, readbuffer)
                     || byteEquals(right_buf5, readbuffer) || byteEquals(right_buf6, readbuffer))
                 {
-                    // The model, s2t and isV are only taken from the sign-on reply during
+                    // The model, modelGroup and hasPhaseLine are only taken from the sign-on reply during
                     // discovery (Raddr 1). Normal reads keep the values found then.
                     if (Raddr == 1)        //电能表型号识别》
                     {
                         if (byteEquals(right_buf1, readbuffer))
                         {
                             type_lb.Text = "PRO380-S DC";
-                            // s2t groups the models for the lists: 0 shows both CT and bus items,
-                            // 1 neither, 2 only bus items, 3 only CT. isV 1 adds the phase-line
+                            // modelGroup sorts the models for the lists: 0 shows both CT and bus items,
+                            // 1 neither, 2 only bus items, 3 only CT. hasPhaseLine 1 adds the phase-line
                             // item.
-                            s2t = 1; isV = 0;
+                            modelGroup = 1; hasPhaseLine = 0;
                         }
                         else if (byteEquals(right_buf2, readbuffer))
                         {
                             type_lb.Text = "PRO380-Mod DC";
-                            s2t = 2; isV = 1;
+                            modelGroup = 2; hasPhaseLine = 1;
                         }
                         else if (byteEquals(right_buf3, readbuffer))
                         {
                             type_lb.Text = "PRO380-Mb DC";
-                            s2t = 2; isV = 0;
+                            modelGroup = 2; hasPhaseLine = 0;
                         }
                         else if (byteEquals(right_buf4, readbuffer))
                         {
                             type_lb.Text = "PRO380-S CT";
-                            s2t = 3; isV = 0;
+                            modelGroup = 3; hasPhaseLine = 0;
                         }
                         else if (byteEquals(right_buf5, readbuffer))
                         {
                             type_lb.Text = "PRO380-Mod CT";
-                            s2t = 0; isV = 1;
+                            modelGroup = 0; hasPhaseLine = 1;
                         }
                         else if (byteEquals(right_buf6, readbuffer))
                         {
-                            type_lb.Text = "PRO380-Mb CT"; s2t = 0; isV = 0;
+                            type_lb.Text = "PRO380-Mb CT"; modelGroup = 0; hasPhaseLine = 0;
                         }
 
                     }
@@ -1530,9 +1530,9 @@ namespace IEC1107C_4P
                     read_btn.Enabled = true;
                     write_btn.Enabled = true;
                     flowNo = 0;
-                    if (cl == 0)
+                    if (activeTimer == 0)
                         timerOut.Stop();
-                    else if (cl == 1)
+                    else if (activeTimer == 1)
                         timer1.Stop();
                     MessageBox.Show(zhuBack[14]);
                 }
@@ -1542,9 +1542,9 @@ namespace IEC1107C_4P
                     read_btn.Enabled = true;
                     write_btn.Enabled = true;
                     flowNo = 0;
-                    if (cl == 0)
+                    if (activeTimer == 0)
                         timerOut.Stop();
-                    else if (cl == 1)
+                    else if (activeTimer == 1)
                         timer1.Stop();
                     MessageBox.Show(zhuBack[15]);
                 }
@@ -1564,9 +1564,9 @@ namespace IEC1107C_4P
                     read_btn.Enabled = true;
                     write_btn.Enabled = true;
                     flowNo = 0;
-                    if (cl == 0)
+                    if (activeTimer == 0)
                         timerOut.Stop();
-                    else if (cl == 1)
+                    else if (activeTimer == 1)
                         timer1.Stop();
                     MessageBox.Show(zhuBack[16]);
                 }
@@ -1577,9 +1577,9 @@ namespace IEC1107C_4P
                 read_btn.Enabled = true;
                 write_btn.Enabled = true;
                 flowNo = 0;
-                if (cl == 0)
+                if (activeTimer == 0)
                     timerOut.Stop();
-                else if (cl == 1)
+                else if (activeTimer == 1)
                     timer1.Stop();
                 int i1, i2, i3;
                 i1 = 0; i2 = 0; i3 = 0;
@@ -1597,7 +1597,7 @@ namespace IEC1107C_4P
                             i3 = txr.Substring(i1 + 1 + i2 + 1).IndexOf(",");
                     }
 
-                    if (t == 1)
+                    if (multiReadCode == 1)
                     {
                         switch (ChVer())    //根据各版本解析读回数据
                         {
@@ -1619,7 +1619,7 @@ namespace IEC1107C_4P
                                 break;
                         }
                     }
-                    else if (t == 2)
+                    else if (multiReadCode == 2)
                     {
                         switch (ChVer())
                         {
@@ -1640,7 +1640,7 @@ namespace IEC1107C_4P
                                 break;
                         }
                     }
-                    else if (t == 3)
+                    else if (multiReadCode == 3)
                     {
                         switch (ChVer())
                         {
@@ -1658,7 +1658,7 @@ namespace IEC1107C_4P
                             case 9:
                             case 10:
                                 // From version 2 on, the phase reading is done in two requests.
-                                // This first reply is kept in strtemp, and t switches to the 333
+                                // This first reply is kept in strtemp, and multiReadCode switches to the 333
                                 // code, which asks for the phase total. The return skips the queue
                                 // step at the end, so the next queued item waits until the total
                                 // has arrived.
@@ -1666,20 +1666,20 @@ namespace IEC1107C_4P
                                 // 333, 444 and 555 (and 999, 101010, 111111 for reactive) are
                                 // private follow-up codes that only step04/step4 and this handler
                                 // know. They must not collide with any real item number in t_cmd.
-                                t = 333;      //再次查询L1的总表数
+                                multiReadCode = 333;      //再次查询L1的总表数
                                 flowNo = 4;
                                 step04();
                                 return;
                         }
                     }
-                    else if (t == 333)
+                    else if (multiReadCode == 333)
                     {
                         // The phase total is taken as a fixed 10 bytes from offset 6, independent
                         // of i1.
                         returnDataBox.AppendText(readmore[2] + " " + select.groupBox1.Text + "\r" + "Total L1 :  " + Encoding.ASCII.GetString(readbuffer, 6, 10) + " kWh\n");
                         returnDataBox.AppendText(strtemp);
                     }
-                    else if (t == 4)
+                    else if (multiReadCode == 4)
                     {
                         switch (ChVer())
                         {
@@ -1697,18 +1697,18 @@ namespace IEC1107C_4P
                             case 9:
                             case 10:
                                 strtemp = "T1 L2 " + zhuBack[52] + ":  " + Encoding.ASCII.GetString(readbuffer, 6, i1 - 6) + " kWh" + Encoding.ASCII.GetString(readbuffer, i1, 1) + "\r" + "T2 L2 " + zhuBack[52] + ":  " + Encoding.ASCII.GetString(readbuffer, i1 + 1, i2) + " kWh" + Encoding.ASCII.GetString(readbuffer, i1 + 1 + i2, 1) + "\r" + "T1 L2 " + zhuBack[53] + ":  " + Encoding.ASCII.GetString(readbuffer, i1 + 1 + i2 + 1, i3) + " kWh" + Encoding.ASCII.GetString(readbuffer, i1 + 1 + i2 + 1 + i3, 1) + "\r" + "T2 L2 " + zhuBack[53] + ":  " + Encoding.ASCII.GetString(readbuffer, i1 + 1 + i2 + 1 + i3 + 1, i1 - 6) + " kWh\r";
-                                t = 444;      //再次查询L2的总表数
+                                multiReadCode = 444;      //再次查询L2的总表数
                                 flowNo = 4;
                                 step04();
                                 return;
                         }
                     }
-                    else if (t == 444)
+                    else if (multiReadCode == 444)
                     {
                         returnDataBox.AppendText(readmore[3] + " " + select.groupBox1.Text + "\r" + "Total L2 :  " + Encoding.ASCII.GetString(readbuffer, 6, 10) + " kWh\n");
                         returnDataBox.AppendText(strtemp);
                     }
-                    else if (t == 5)
+                    else if (multiReadCode == 5)
                     {
                         switch (ChVer())
                         {
@@ -1726,22 +1726,22 @@ namespace IEC1107C_4P
                             case 9:
                             case 10:
                                 strtemp = "T1 L3 " + zhuBack[52] + ":  " + Encoding.ASCII.GetString(readbuffer, 6, i1 - 6) + " kWh" + Encoding.ASCII.GetString(readbuffer, i1, 1) + "\r" + "T2 L3 " + zhuBack[52] + ":  " + Encoding.ASCII.GetString(readbuffer, i1 + 1, i2) + " kWh" + Encoding.ASCII.GetString(readbuffer, i1 + 1 + i2, 1) + "\r" + "T1 L3 " + zhuBack[53] + ":  " + Encoding.ASCII.GetString(readbuffer, i1 + 1 + i2 + 1, i3) + " kWh" + Encoding.ASCII.GetString(readbuffer, i1 + 1 + i2 + 1 + i3, 1) + "\r" + "T2 L3 " + zhuBack[53] + ":  " + Encoding.ASCII.GetString(readbuffer, i1 + 1 + i2 + 1 + i3 + 1, i1 - 6) + " kWh\r";
-                                t = 555;      //再次查询L3的总表数
+                                multiReadCode = 555;      //再次查询L3的总表数
                                 flowNo = 4;
                                 step04();
                                 return;
                         }
                     }
-                    else if (t == 555)
+                    else if (multiReadCode == 555)
                     {
                         returnDataBox.AppendText(readmore[4] + " " + select.groupBox1.Text + "\r" + "Total L3 :  " + Encoding.ASCII.GetString(readbuffer, 6, 10) + " kWh\n");
                         returnDataBox.AppendText(strtemp);
                     }
-                    else if (t == 6)
+                    else if (multiReadCode == 6)
                     {
                         returnDataBox.AppendText(readmore[5] + " " + select.groupBox1.Text + ":  " + Encoding.ASCII.GetString(readbuffer, 6, i1 - 6) + " kWh" + Encoding.ASCII.GetString(readbuffer, i1, 1) + "\r" + "T1  " + readmore[5] + " " + select.groupBox1.Text + ":  " + Encoding.ASCII.GetString(readbuffer, i1 + 1, i2) + " kWh" + Encoding.ASCII.GetString(readbuffer, i1 + 1 + i2, 1) + "\r" + "T2  " + readmore[5] + " " + select.groupBox1.Text + ":  " + Encoding.ASCII.GetString(readbuffer, i1 + 1 + i2 + 1, i1 - 6) + " kWh\r");
                     }
-                    else if (t == 7)
+                    else if (multiReadCode == 7)
                     {
                         switch (ChVer())
                         {
@@ -1762,7 +1762,7 @@ namespace IEC1107C_4P
                                 break;
                         }
                     }
-                    else if (t == 8)
+                    else if (multiReadCode == 8)
                     {
                         switch (ChVer())
                         {
@@ -1783,7 +1783,7 @@ namespace IEC1107C_4P
                                 break;
                         }
                     }
-                    else if (t == 9)
+                    else if (multiReadCode == 9)
                     {
                         switch (ChVer())
                         {
@@ -1801,18 +1801,18 @@ namespace IEC1107C_4P
                             case 9:
                             case 10:
                                 strtemp = "T1 L1  " + zhuBack[52] + ":  " + Encoding.ASCII.GetString(readbuffer, 6, i1 - 6) + " kVarh" + Encoding.ASCII.GetString(readbuffer, i1, 1) + "\r" + "T2 L1  " + zhuBack[52] + ":  " + Encoding.ASCII.GetString(readbuffer, i1 + 1, i2) + " kVarh" + Encoding.ASCII.GetString(readbuffer, i1 + 1 + i2, 1) + "\r" + "T1 L1  " + zhuBack[53] + ":  " + Encoding.ASCII.GetString(readbuffer, i1 + 1 + i2 + 1, i3) + " kVarh" + Encoding.ASCII.GetString(readbuffer, i1 + 1 + i2 + 1 + i3, 1) + "\r" + "T2 L1  " + zhuBack[53] + ":  " + Encoding.ASCII.GetString(readbuffer, i1 + 1 + i2 + 1 + i3 + 1, i1 - 6) + " kVarh\r";
-                                t = 999;      //再次查询L1的总表数
+                                multiReadCode = 999;      //再次查询L1的总表数
                                 flowNo = 4;
                                 step04();
                                 return;
                         }
                     }
-                    else if (t == 999)
+                    else if (multiReadCode == 999)
                     {
                         returnDataBox.AppendText(readmore[2] + " " + select.groupBox2.Text + "\r" + "Total L1 :  " + Encoding.ASCII.GetString(readbuffer, 6, 10) + " kVarh\n");
                         returnDataBox.AppendText(strtemp);
                     }
-                    else if (t == 10)
+                    else if (multiReadCode == 10)
                     {
                         switch (ChVer())
                         {
@@ -1830,18 +1830,18 @@ namespace IEC1107C_4P
                             case 9:
                             case 10:
                                 strtemp = "T1 L2  " + zhuBack[52] + ":  " + Encoding.ASCII.GetString(readbuffer, 6, i1 - 6) + " kVarh" + Encoding.ASCII.GetString(readbuffer, i1, 1) + "\r" + "T2 L2  " + zhuBack[52] + ":  " + Encoding.ASCII.GetString(readbuffer, i1 + 1, i2) + " kVarh" + Encoding.ASCII.GetString(readbuffer, i1 + 1 + i2, 1) + "\r" + "T1 L2  " + zhuBack[53] + ":  " + Encoding.ASCII.GetString(readbuffer, i1 + 1 + i2 + 1, i3) + " kVarh" + Encoding.ASCII.GetString(readbuffer, i1 + 1 + i2 + 1 + i3, 1) + "\r" + "T2 L2  " + zhuBack[53] + ":  " + Encoding.ASCII.GetString(readbuffer, i1 + 1 + i2 + 1 + i3 + 1, i1 - 6) + " kVarh\r";
-                                t = 101010;      //再次查询L2的总表数
+                                multiReadCode = 101010;      //再次查询L2的总表数
                                 flowNo = 4;
                                 step04();
                                 return;
                         }
                     }
-                    else if (t == 101010)
+                    else if (multiReadCode == 101010)
                     {
                         returnDataBox.AppendText(readmore[3] + " " + select.groupBox2.Text + "\r" + "Total L2 :  " + Encoding.ASCII.GetString(readbuffer, 6, 10) + " kVarh\n");
                         returnDataBox.AppendText(strtemp);
                     }
-                    else if (t == 11)
+                    else if (multiReadCode == 11)
                     {
                         switch (ChVer())
                         {
@@ -1859,42 +1859,42 @@ namespace IEC1107C_4P
                             case 9:
                             case 10:
                                 strtemp = "T1 L3  " + zhuBack[52] + ":  " + Encoding.ASCII.GetString(readbuffer, 6, i1 - 6) + " kVarh" + Encoding.ASCII.GetString(readbuffer, i1, 1) + "\r" + "T2 L3  " + zhuBack[52] + ":  " + Encoding.ASCII.GetString(readbuffer, i1 + 1, i2) + " kVarh" + Encoding.ASCII.GetString(readbuffer, i1 + 1 + i2, 1) + "\r" + "T1 L3  " + zhuBack[53] + ":  " + Encoding.ASCII.GetString(readbuffer, i1 + 1 + i2 + 1, i3) + " kVarh" + Encoding.ASCII.GetString(readbuffer, i1 + 1 + i2 + 1 + i3, 1) + "\r" + "T2 L3  " + zhuBack[53] + ":  " + Encoding.ASCII.GetString(readbuffer, i1 + 1 + i2 + 1 + i3 + 1, i1 - 6) + " kVarh\r";
-                                t = 111111;      //再次查询L3的总表数
+                                multiReadCode = 111111;      //再次查询L3的总表数
                                 flowNo = 4;
                                 step04();
                                 return;
                         }
                     }
-                    else if (t == 111111)
+                    else if (multiReadCode == 111111)
                     {
                         returnDataBox.AppendText(readmore[4] + " " + select.groupBox2.Text + "\r" + "Total L3 :  " + Encoding.ASCII.GetString(readbuffer, 6, 10) + " kVarh\n");
                         returnDataBox.AppendText(strtemp);
                     }
-                    else if (t == 12)
+                    else if (multiReadCode == 12)
                     {
                         returnDataBox.AppendText(readmore[5] + " " + select.groupBox2.Text + ":  " + Encoding.ASCII.GetString(readbuffer, 6, i1 - 6) + " kVarh" + Encoding.ASCII.GetString(readbuffer, i1, 1) + "\r" + "T1  " + readmore[5] + " " + select.groupBox2.Text + ":  " + Encoding.ASCII.GetString(readbuffer, i1 + 1, i2) + " kVarh" + Encoding.ASCII.GetString(readbuffer, i1 + 1 + i2, 1) + "\r" + "T2  " + readmore[5] + " " + select.groupBox2.Text + ":  " + Encoding.ASCII.GetString(readbuffer, i1 + 1 + i2 + 1, i1 - 6) + " kVarh\r");
                     }
-                    else if (t == 13)
+                    else if (multiReadCode == 13)
                     {
                         returnDataBox.AppendText(readmore[6] + "\r" + "L1:  " + Encoding.ASCII.GetString(readbuffer, 6, i1 - 6) + " V\r" + "L2:  " + Encoding.ASCII.GetString(readbuffer, i1 + 1, i2) + " V\r" + "L3:  " + Encoding.ASCII.GetString(readbuffer, i1 + 1 + i2 + 1, i1 - 6) + " V\r");
                     }
-                    else if (t == 14)
+                    else if (multiReadCode == 14)
                     {
                         returnDataBox.AppendText(readmore[7] + "\r" + "L1:  " + Encoding.ASCII.GetString(readbuffer, 6, i1 - 6) + " A\r" + "L2:  " + Encoding.ASCII.GetString(readbuffer, i1 + 1, i2) + " A\r" + "L3:  " + Encoding.ASCII.GetString(readbuffer, i1 + 1 + i2 + 1, i1 - 6) + " A\r");
                     }
-                    else if (t == 15)
+                    else if (multiReadCode == 15)
                     {
                         returnDataBox.AppendText(readmore[8] + "\r" + readmore[5] + ":  " + Encoding.ASCII.GetString(readbuffer, 6, i1 - 6) + " kW\r" + "L1:  " + Encoding.ASCII.GetString(readbuffer, i1 + 1, i2) + " kW\r" + "L2:  " + Encoding.ASCII.GetString(readbuffer, i1 + 1 + i2 + 1, i3) + " kW\r" + "L3:  " + Encoding.ASCII.GetString(readbuffer, i1 + 1 + i2 + 1 + i3 + 1, i1 - 6) + " kW\r");
                     }
-                    else if (t == 36)
+                    else if (multiReadCode == 36)
                     {
                         returnDataBox.AppendText("Total/L1/L2/L3Reactive power" + "\r" + readmore[5] + ":  " + Encoding.ASCII.GetString(readbuffer, 6, i1 - 6) + " kvar\r" + "L1:  " + Encoding.ASCII.GetString(readbuffer, i1 + 1, i2) + " kvar\r" + "L2:  " + Encoding.ASCII.GetString(readbuffer, i1 + 1 + i2 + 1, i3) + " kvar\r" + "L3:  " + Encoding.ASCII.GetString(readbuffer, i1 + 1 + i2 + 1 + i3 + 1, i1 - 6) + " kvar\r");
                     }
-                    else if (t == 16)
+                    else if (multiReadCode == 16)
                     {
                         returnDataBox.AppendText(readmore[9] + "\r" + readmore[5] + ":  " + Encoding.ASCII.GetString(readbuffer, 6, i1 - 6) + " kVA\r" + "L1:  " + Encoding.ASCII.GetString(readbuffer, i1 + 1, i2) + " kVA\r" + "L2:  " + Encoding.ASCII.GetString(readbuffer, i1 + 1 + i2 + 1, i3) + " kVA\r" + "L3:  " + Encoding.ASCII.GetString(readbuffer, i1 + 1 + i2 + 1 + i3 + 1, i1 - 6) + " kVA\r");
                     }
-                    else if (t == 17)
+                    else if (multiReadCode == 17)
                     {
                         switch (ChVer())
                         {
@@ -1917,12 +1917,12 @@ namespace IEC1107C_4P
                                 break;
                         }
                     }
-                    else if (t == 18)
+                    else if (multiReadCode == 18)
                     {
                         // Frequency is taken as a fixed 5 characters from offset 6.
                         returnDataBox.AppendText(readmore[11] + ":  " + Encoding.ASCII.GetString(readbuffer, 6, 5) + " Hz" + "\r");
                     }
-                    else if (t == 19)
+                    else if (multiReadCode == 19)
                     {
                         if (int.Parse(Encoding.ASCII.GetString(readbuffer, 6, 2)) == 1)
                         {
@@ -1953,11 +1953,11 @@ namespace IEC1107C_4P
                             returnDataBox.AppendText(readmore[12] + "\r" + Encoding.ASCII.GetString(readbuffer, 6, 2) + "       " + zhuBack[21] + "(not cummulated, LED flashes cummulated)" + "\r");
                         }
                     }
-                    else if (t == 20)
+                    else if (multiReadCode == 20)
                     {
                         returnDataBox.AppendText(readmore[13] + ":  " + Encoding.ASCII.GetString(readbuffer, 6, 9) + " imp/kWh" + "\r");
                     }
-                    else if (t == 21)
+                    else if (multiReadCode == 21)
                     {
                         //读CT比例 			
                         if (ChVer() < 9)
@@ -1969,15 +1969,15 @@ namespace IEC1107C_4P
                         }
                         else returnDataBox.AppendText(readmore[14] + ":  " + Encoding.ASCII.GetString(readbuffer, 6, 6) + "\r");
                     }
-                    else if (t == 22)
+                    else if (multiReadCode == 22)
                     {
                         returnDataBox.AppendText(readmore[15] + ":  " + Encoding.ASCII.GetString(readbuffer, 6, 8) + "\r");
                     }
-                    else if (t == 23)
+                    else if (multiReadCode == 23)
                     {
                         returnDataBox.AppendText(readmore[16] + ":  " + "\r" + "     " + int.Parse(Encoding.ASCII.GetString(readbuffer, 6, 2)) + " s" + "\r");
                     }
-                    else if (t == 24)
+                    else if (multiReadCode == 24)
                     {
                         returnDataBox.AppendText(readmore[17] + ":  " + '\r');
                         // One display flag per byte from offset 6. The 9 subtracted covers the 6
@@ -1987,7 +1987,7 @@ namespace IEC1107C_4P
                             returnDataBox.AppendText(zhuBack[54] + ":  " + (i + 1) + "  " + flag(int.Parse(Encoding.ASCII.GetString(readbuffer, 6 + i, 1))) + '\r');
                         }
                     }
-                    else if (t == 25)
+                    else if (multiReadCode == 25)
                     {
                         // Reply digit 1..6 stands for 9600, 4800, 2400, 1200, 600, 300. This is
                         // the same order as the list in comboBox1_SelectedIndexChanged, which
@@ -2017,11 +2017,11 @@ namespace IEC1107C_4P
                             returnDataBox.AppendText(readmore[18] + ":  " + "300" + "\r");
                         }
                     }
-                    else if (t == 26)
+                    else if (multiReadCode == 26)
                     {
                         returnDataBox.AppendText(readmore[19] + ":  " + Encoding.ASCII.GetString(readbuffer, 6, 3) + "\r");
                     }
-                    else if (t == 27)
+                    else if (multiReadCode == 27)
                     {
                         //23版增加新参数Line_system
                         returnDataBox.AppendText(readmore[20] + ":  " + "\r");
@@ -2068,11 +2068,11 @@ namespace IEC1107C_4P
                             returnDataBox.AppendText(zhuBack[28] + " " + zhuBack[30] + "\r");
                         }
                     }
-                    else if (t == 28)
+                    else if (multiReadCode == 28)
                     {
                         returnDataBox.AppendText(readmore[21] + ":  " + Encoding.ASCII.GetString(readbuffer, 6, 9) + " kWh" + "\r");
                     }
-                    else if (t == 29)
+                    else if (multiReadCode == 29)
                     {
                         string cx = Encoding.ASCII.GetString(readbuffer, 6, 1);
                         if (cx == "0")
@@ -2082,7 +2082,7 @@ namespace IEC1107C_4P
                         else if (cx == "2")
                             returnDataBox.AppendText(readmore[22] + " " + zhuBack[34] + "\r");
                     }
-                    else if (t == 30)//相线
+                    else if (multiReadCode == 30)//相线
                     {
                         string cx = Encoding.ASCII.GetString(readbuffer, 6, 1);
                         if (cx == "1")
@@ -2092,205 +2092,205 @@ namespace IEC1107C_4P
                         else if (cx == "3")
                             returnDataBox.AppendText(readmore[23] + ":  " + "Odd" + "\r");
                     }
-                    else if (t == 31)
+                    else if (multiReadCode == 31)
                     {
                         returnDataBox.AppendText(readmore[24] + ":  " + Encoding.ASCII.GetString(readbuffer, 6, 8) + "\r");
                     }
-                    else if (t == 33)
+                    else if (multiReadCode == 33)
                     {
                         returnDataBox.AppendText("Quadrant: " + "Total: " + Encoding.ASCII.GetString(readbuffer, 6, 1) + ", L1: " + Encoding.ASCII.GetString(readbuffer, 7, 1) + ", L2: " + Encoding.ASCII.GetString(readbuffer, 8, 1) + ", L3: " + Encoding.ASCII.GetString(readbuffer, 9, 1) + "\n");
                     }
-                    else if (t == 34)
+                    else if (multiReadCode == 34)
                     {
                         returnDataBox.AppendText("Set Tariff: " + "T" + Encoding.ASCII.GetString(readbuffer, 6, 1) + "\n");
                     }
-                    else if (t == 32)
+                    else if (multiReadCode == 32)
                     {
                         returnDataBox.AppendText("Powerdown Count: " + Encoding.ASCII.GetString(readbuffer, 6, 4) + "\n");
                     }
-                    else if (t == 35)
+                    else if (multiReadCode == 35)
                     {
                         returnDataBox.AppendText("LCD Password: " + Encoding.ASCII.GetString(readbuffer, 6, 4) + "\n");
                     }
                 }
                 else
                 {
-                    if (t == 1)
+                    if (multiReadCode == 1)
                     {
                         MessageBox.Show(readmore[0] + " " + select.groupBox1.Text + " " + zhuBack[31]);
                         return;
                     }
-                    else if (t == 2)
+                    else if (multiReadCode == 2)
                     {
                         MessageBox.Show(readmore[1] + " " + select.groupBox1.Text + " " + zhuBack[31]);
                         return;
                     }
-                    else if (t == 3 | t == 333)
+                    else if (multiReadCode == 3 | multiReadCode == 333)
                     {
                         MessageBox.Show(readmore[2] + " " + readmore[5] + " " + select.groupBox1.Text + " " + zhuBack[31]);
                         return;
                     }
-                    else if (t == 4 | t == 444)
+                    else if (multiReadCode == 4 | multiReadCode == 444)
                     {
                         MessageBox.Show(readmore[3] + " " + readmore[5] + " " + select.groupBox1.Text + " " + zhuBack[31]);
                         return;
                     }
-                    else if (t == 5 | t == 555)
+                    else if (multiReadCode == 5 | multiReadCode == 555)
                     {
                         MessageBox.Show(readmore[4] + " " + readmore[5] + " " + select.groupBox1.Text + " " + zhuBack[31]);
                         return;
                     }
-                    else if (t == 6)
+                    else if (multiReadCode == 6)
                     {
                         MessageBox.Show(readmore[5] + " " + select.groupBox1.Text + " " + zhuBack[31]);
                         return;
                     }
-                    else if (t == 7)
+                    else if (multiReadCode == 7)
                     {
                         MessageBox.Show(readmore[0] + " " + select.groupBox2.Text + " " + zhuBack[31]);
                         return;
                     }
-                    else if (t == 8)
+                    else if (multiReadCode == 8)
                     {
                         MessageBox.Show(readmore[1] + " " + select.groupBox2.Text + " " + zhuBack[31]);
                         return;
                     }
-                    else if (t == 9 | t == 999)
+                    else if (multiReadCode == 9 | multiReadCode == 999)
                     {
                         MessageBox.Show(readmore[2] + " " + readmore[5] + " " + select.groupBox2.Text + " " + zhuBack[31]);
                         return;
                     }
-                    else if (t == 10 | t == 101010)
+                    else if (multiReadCode == 10 | multiReadCode == 101010)
                     {
                         MessageBox.Show(readmore[3] + " " + readmore[5] + " " + select.groupBox2.Text + " " + zhuBack[31]);
                         return;
                     }
-                    else if (t == 11 | t == 111111)
+                    else if (multiReadCode == 11 | multiReadCode == 111111)
                     {
                         MessageBox.Show(readmore[4] + " " + readmore[5] + " " + select.groupBox2.Text + " " + zhuBack[31]);
                         return;
                     }
-                    else if (t == 12)
+                    else if (multiReadCode == 12)
                     {
                         MessageBox.Show(readmore[5] + " " + select.groupBox2.Text + " " + zhuBack[31]);
                         return;
                     }
-                    else if (t == 13)
+                    else if (multiReadCode == 13)
                     {
                         MessageBox.Show(readmore[6] + " " + zhuBack[31]);
                         return;
                     }
-                    else if (t == 14)
+                    else if (multiReadCode == 14)
                     {
                         MessageBox.Show(readmore[7] + " " + zhuBack[31]);
                         return;
                     }
-                    else if (t == 15)
+                    else if (multiReadCode == 15)
                     {
                         MessageBox.Show(readmore[8] + " " + zhuBack[31]);
                         return;
                     }
-                    else if (t == 16)
+                    else if (multiReadCode == 16)
                     {
                         MessageBox.Show(readmore[9] + " " + zhuBack[31]);
                         return;
                     }
-                    else if (t == 17)
+                    else if (multiReadCode == 17)
                     {
                         MessageBox.Show(readmore[10] + " " + zhuBack[31]);
                         return;
                     }
-                    else if (t == 18)
+                    else if (multiReadCode == 18)
                     {
                         MessageBox.Show(readmore[11] + " " + zhuBack[31]);
                         return;
                     }
-                    else if (t == 19)
+                    else if (multiReadCode == 19)
                     {
                         MessageBox.Show(readmore[12] + " " + zhuBack[31]);
                         return;
                     }
-                    else if (t == 20)
+                    else if (multiReadCode == 20)
                     {
                         MessageBox.Show(readmore[13] + " " + zhuBack[31]);
                         return;
                     }
-                    else if (t == 21)
+                    else if (multiReadCode == 21)
                     {
                         MessageBox.Show(readmore[14] + " " + zhuBack[31]);
                         return;
                     }
-                    else if (t == 22)
+                    else if (multiReadCode == 22)
                     {
                         MessageBox.Show(readmore[15] + " " + zhuBack[31]);
                         return;
                     }
-                    else if (t == 23)
+                    else if (multiReadCode == 23)
                     {
                         MessageBox.Show(readmore[16] + " " + zhuBack[31]);
                         return;
                     }
-                    else if (t == 24)
+                    else if (multiReadCode == 24)
                     {
                         MessageBox.Show(readmore[17] + " " + zhuBack[31]);
                         return;
                     }
-                    else if (t == 25)
+                    else if (multiReadCode == 25)
                     {
                         MessageBox.Show(readmore[18] + " " + zhuBack[31]);
                         return;
                     }
-                    else if (t == 26)
+                    else if (multiReadCode == 26)
                     {
                         MessageBox.Show(readmore[19] + " " + zhuBack[31]);
                         return;
                     }
-                    else if (t == 27)
+                    else if (multiReadCode == 27)
                     {
                         MessageBox.Show(readmore[20] + " " + zhuBack[31]);
                         return;
                     }
-                    else if (t == 28)
+                    else if (multiReadCode == 28)
                     {
                         MessageBox.Show(readmore[21] + " " + zhuBack[31]);
                         return;
                     }
-                    else if (t == 29)
+                    else if (multiReadCode == 29)
                     {
                         MessageBox.Show(readmore[22] + " " + zhuBack[31]);
                         return;
                     }
-                    else if (t == 30)
+                    else if (multiReadCode == 30)
                     {
                         MessageBox.Show(readmore[23] + " " + zhuBack[31]);
                         return;
                     }
-                    else if (t == 31)
+                    else if (multiReadCode == 31)
                     {
                         MessageBox.Show(readmore[24] + " " + zhuBack[31]);
                         return;
                     }
-                    else if (t == 32)
+                    else if (multiReadCode == 32)
                     {
                         MessageBox.Show("Powerdown Count " + zhuBack[31]);
                         return;
                     }
-                    else if (t == 33)
+                    else if (multiReadCode == 33)
                     {
                         MessageBox.Show("Quadrant " + zhuBack[31]);
                         return;
                     }
-                    else if (t == 34)
+                    else if (multiReadCode == 34)
                     {
                         MessageBox.Show("Set Tariff " + zhuBack[31]);
                         return;
                     }
-                    else if (t == 36)
+                    else if (multiReadCode == 36)
                     {
                         MessageBox.Show("Total/L1/L2/L3Reactive power " + zhuBack[31]);
                         return;
                     }
-                    else if (t == 35)
+                    else if (multiReadCode == 35)
                     {
                         MessageBox.Show("LCD Password " + zhuBack[31]);
                         return;
@@ -2302,7 +2302,7 @@ namespace IEC1107C_4P
                 // simply ends. A failed checksum returns earlier and drops the rest of the queue.
                 if (tt_cmd.Count > 0)
                 {
-                    t = tt_cmd[0];
+                    multiReadCode = tt_cmd[0];
                     tt_cmd.RemoveAt(0);
                     flowNo = 4;
                     step04();
@@ -2328,32 +2328,32 @@ namespace IEC1107C_4P
                         if (byteEquals(right_buf1, readbuffer))
                         {
                             type_lb.Text = "PRO380-S DC";
-                            s2t = 1; isV = 0;
+                            modelGroup = 1; hasPhaseLine = 0;
                         }
                         else if (byteEquals(right_buf2, readbuffer))
                         {
                             type_lb.Text = "PRO380-Mod DC";
-                            s2t = 2; isV = 1;
+                            modelGroup = 2; hasPhaseLine = 1;
                         }
                         else if (byteEquals(right_buf3, readbuffer))
                         {
                             type_lb.Text = "PRO380-Mb DC";
-                            s2t = 2; isV = 0;
+                            modelGroup = 2; hasPhaseLine = 0;
                         }
                         else if (byteEquals(right_buf4, readbuffer))
                         {
                             type_lb.Text = "PRO380-S CT";
-                            s2t = 3; isV = 0;
+                            modelGroup = 3; hasPhaseLine = 0;
                         }
                         else if (byteEquals(right_buf5, readbuffer))
                         {
                             type_lb.Text = "PRO380-Mod CT";
-                            s2t = 0; isV = 1;
+                            modelGroup = 0; hasPhaseLine = 1;
                         }
                         else if (byteEquals(right_buf6, readbuffer))
                         {
                             type_lb.Text = "PRO380-Mb CT";
-                            s2t = 0; isV = 0;
+                            modelGroup = 0; hasPhaseLine = 0;
                         }
 
                     }
@@ -2367,9 +2367,9 @@ namespace IEC1107C_4P
                     read_btn.Enabled = true;
                     write_btn.Enabled = true;
                     flowNo = 0;
-                    if (cl == 0)
+                    if (activeTimer == 0)
                         timerOut.Stop();
-                    else if (cl == 1)
+                    else if (activeTimer == 1)
                         timer1.Stop();
                     // This sign-on reply is only recognised in the single-read path. The other
                     // paths report it as an unknown reply.
@@ -2381,9 +2381,9 @@ namespace IEC1107C_4P
                     read_btn.Enabled = true;
                     write_btn.Enabled = true;
                     flowNo = 0;
-                    if (cl == 0)
+                    if (activeTimer == 0)
                         timerOut.Stop();
-                    else if (cl == 1)
+                    else if (activeTimer == 1)
                         timer1.Stop();
                     MessageBox.Show(zhuBack[14]);
                 }
@@ -2393,9 +2393,9 @@ namespace IEC1107C_4P
                     read_btn.Enabled = true;
                     write_btn.Enabled = true;
                     flowNo = 0;
-                    if (cl == 0)
+                    if (activeTimer == 0)
                         timerOut.Stop();
-                    else if (cl == 1)
+                    else if (activeTimer == 1)
                         timer1.Stop();
                     MessageBox.Show(zhuBack[15]);
                 }
@@ -2413,9 +2413,9 @@ namespace IEC1107C_4P
                     read_btn.Enabled = true;
                     write_btn.Enabled = true;
                     flowNo = 0;
-                    if (cl == 0)
+                    if (activeTimer == 0)
                         timerOut.Stop();
-                    else if (cl == 1)
+                    else if (activeTimer == 1)
                         timer1.Stop();
                     MessageBox.Show(zhuBack[16]);
                 }
@@ -2426,9 +2426,9 @@ namespace IEC1107C_4P
                 read_btn.Enabled = true;
                 write_btn.Enabled = true;
                 flowNo = 0;
-                if (cl == 0)
+                if (activeTimer == 0)
                     timerOut.Stop();
-                else if (cl == 1)
+                else if (activeTimer == 1)
                     timer1.Stop();
                 int i1, i2, i3;
                 i1 = 0; i2 = 0; i3 = 0;
@@ -2445,7 +2445,7 @@ namespace IEC1107C_4P
                             i3 = txr.Substring(i1 + 1 + i2 + 1).IndexOf(",");
                     }
 
-                    if (y == 1)
+                    if (singleReadCode == 1)
                     {
                         switch (ChVer())
                         {
@@ -2467,7 +2467,7 @@ namespace IEC1107C_4P
                                 break;
                         }
                     }
-                    else if (y == 2)       //读反向有功电量
+                    else if (singleReadCode == 2)       //读反向有功电量
                     {
                         switch (ChVer())
                         {
@@ -2488,7 +2488,7 @@ namespace IEC1107C_4P
                                 break;
                         }
                     }
-                    else if (y == 3)       //读L1有功电量
+                    else if (singleReadCode == 3)       //读L1有功电量
                     {
                         switch (ChVer())
                         {
@@ -2506,22 +2506,22 @@ namespace IEC1107C_4P
                             case 9:
                             case 10:
                                 strtemp = "T1 L1 " + zhuBack[52] + ":  " + Encoding.ASCII.GetString(readbuffer, 6, i1 - 6) + " kWh" + Encoding.ASCII.GetString(readbuffer, i1, 1) + "\r" + "T2 L1 " + zhuBack[52] + ":  " + Encoding.ASCII.GetString(readbuffer, i1 + 1, i2) + " kWh" + Encoding.ASCII.GetString(readbuffer, i1 + 1 + i2, 1) + "\r" + "T1 L1 " + zhuBack[53] + ":  " + Encoding.ASCII.GetString(readbuffer, i1 + 1 + i2 + 1, i3) + " kWh" + Encoding.ASCII.GetString(readbuffer, i1 + 1 + i2 + 1 + i3, 1) + "\r" + "T2 L1 " + zhuBack[53] + ":  " + Encoding.ASCII.GetString(readbuffer, i1 + 1 + i2 + 1 + i3 + 1, i1 - 6) + " kWh\r";      //根据i1确定总的位数不变
-                                // Switching y to 333 and staying in flowNo 8 makes the next reply
+                                // Switching singleReadCode to 333 and staying in flowNo 8 makes the next reply
                                 // go to the total branch, which prints the total first and then
                                 // the text kept in strtemp.
-                                y = 333;      //再次查询L1的总表数
+                                singleReadCode = 333;      //再次查询L1的总表数
                                 flowNo = 8;
                                 step4();
                                 break;
                         }
 
                     }
-                    else if (y == 333)
+                    else if (singleReadCode == 333)
                     {
                         returnDataBox.AppendText(readone[2] + "\r" + "Total L1 :  " + Encoding.ASCII.GetString(readbuffer, 6, 10) + " kWh\r");
                         returnDataBox.AppendText(strtemp);
                     }
-                    else if (y == 4)       //读L2有功电量
+                    else if (singleReadCode == 4)       //读L2有功电量
                     {
                         switch (ChVer())
                         {
@@ -2539,19 +2539,19 @@ namespace IEC1107C_4P
                             case 9:
                             case 10:
                                 strtemp = "T1 L2 " + zhuBack[52] + ":  " + Encoding.ASCII.GetString(readbuffer, 6, i1 - 6) + " kWh" + Encoding.ASCII.GetString(readbuffer, i1, 1) + "\r" + "T2 L2 " + zhuBack[52] + ":  " + Encoding.ASCII.GetString(readbuffer, i1 + 1, i2) + " kWh" + Encoding.ASCII.GetString(readbuffer, i1 + 1 + i2, 1) + "\r" + "T1 L2 " + zhuBack[53] + ":  " + Encoding.ASCII.GetString(readbuffer, i1 + 1 + i2 + 1, i3) + " kWh" + Encoding.ASCII.GetString(readbuffer, i1 + 1 + i2 + 1 + i3, 1) + "\r" + "T2 L2 " + zhuBack[53] + ":  " + Encoding.ASCII.GetString(readbuffer, i1 + 1 + i2 + 1 + i3 + 1, i1 - 6) + " kWh\r";
-                                y = 444;      //再次查询L2的总表数
+                                singleReadCode = 444;      //再次查询L2的总表数
                                 flowNo = 8;
                                 step4();
                                 break;
                         }
 
                     }
-                    else if (y == 444)
+                    else if (singleReadCode == 444)
                     {
                         returnDataBox.AppendText(readone[3] + "\r" + "Total L2 :  " + Encoding.ASCII.GetString(readbuffer, 6, 10) + " kWh\r");
                         returnDataBox.AppendText(strtemp);
                     }
-                    else if (y == 5)       //读L3有功电量
+                    else if (singleReadCode == 5)       //读L3有功电量
                     {
                         switch (ChVer())
                         {
@@ -2569,23 +2569,23 @@ namespace IEC1107C_4P
                             case 9:
                             case 10:
                                 strtemp = "T1 L3 " + zhuBack[52] + ":  " + Encoding.ASCII.GetString(readbuffer, 6, i1 - 6) + " kWh" + Encoding.ASCII.GetString(readbuffer, i1, 1) + "\r" + "T2 L3 " + zhuBack[52] + ":  " + Encoding.ASCII.GetString(readbuffer, i1 + 1, i2) + " kWh" + Encoding.ASCII.GetString(readbuffer, i1 + 1 + i2, 1) + "\r" + "T1 L3 " + zhuBack[53] + ":  " + Encoding.ASCII.GetString(readbuffer, i1 + 1 + i2 + 1, i3) + " kWh" + Encoding.ASCII.GetString(readbuffer, i1 + 1 + i2 + 1 + i3, 1) + "\r" + "T2 L3 " + zhuBack[53] + ":  " + Encoding.ASCII.GetString(readbuffer, i1 + 1 + i2 + 1 + i3 + 1, i1 - 6) + " kWh\r";
-                                y = 555;      //再次查询L3的总表数
+                                singleReadCode = 555;      //再次查询L3的总表数
                                 flowNo = 8;
                                 step4();
                                 break;
                         }
 
                     }
-                    else if (y == 555)
+                    else if (singleReadCode == 555)
                     {
                         returnDataBox.AppendText(readone[4] + "\r" + "Total L3 :  " + Encoding.ASCII.GetString(readbuffer, 6, 10) + " kWh\r");
                         returnDataBox.AppendText(strtemp);
                     }
-                    else if (y == 6)       //读正反转电量
+                    else if (singleReadCode == 6)       //读正反转电量
                     {
                         returnDataBox.AppendText(readone[5] + "\r" + readone[5] + "  " + Encoding.ASCII.GetString(readbuffer, 6, i1 - 6) + " kWh" + Encoding.ASCII.GetString(readbuffer, i1, 1) + "\r" + "T1  " + readone[5] + " " + Encoding.ASCII.GetString(readbuffer, i1 + 1, i2) + " kWh" + Encoding.ASCII.GetString(readbuffer, i1 + 1 + i2, 1) + "\r" + "T2  " + readone[5] + " " + Encoding.ASCII.GetString(readbuffer, i1 + 1 + i2 + 1, i1 - 6) + " kWh\r");
                     }
-                    else if (y == 7)       //读正向无功电量
+                    else if (singleReadCode == 7)       //读正向无功电量
                     {
                         switch (ChVer())
                         {
@@ -2607,7 +2607,7 @@ namespace IEC1107C_4P
                         }
 
                     }
-                    else if (y == 8)       //读反向无功电量
+                    else if (singleReadCode == 8)       //读反向无功电量
                     {
                         switch (ChVer())
                         {
@@ -2628,7 +2628,7 @@ namespace IEC1107C_4P
                                 break;
                         }
                     }
-                    else if (y == 9)       //读L1无功电量 	
+                    else if (singleReadCode == 9)       //读L1无功电量 	
                     {
                         switch (ChVer())
                         {
@@ -2646,19 +2646,19 @@ namespace IEC1107C_4P
                             case 9:
                             case 10:
                                 strtemp = "T1 L1  " + zhuBack[52] + ":  " + Encoding.ASCII.GetString(readbuffer, 6, i1 - 6) + " kVarh" + Encoding.ASCII.GetString(readbuffer, i1, 1) + "\r" + "T2 L1  " + zhuBack[52] + ":  " + Encoding.ASCII.GetString(readbuffer, i1 + 1, i2) + " kVarh" + Encoding.ASCII.GetString(readbuffer, i1 + 1 + i2, 1) + "\r" + "T1 L1  " + zhuBack[53] + ":  " + Encoding.ASCII.GetString(readbuffer, i1 + 1 + i2 + 1, i3) + " kVarh" + Encoding.ASCII.GetString(readbuffer, i1 + 1 + i2 + 1 + i3, 1) + "\r" + "T2 L1  " + zhuBack[53] + ":  " + Encoding.ASCII.GetString(readbuffer, i1 + 1 + i2 + 1 + i3 + 1, i1 - 6) + " kVarh\r";      //根据i1确定总的位数不变
-                                y = 999;      //再次查询L1的总表数
+                                singleReadCode = 999;      //再次查询L1的总表数
                                 flowNo = 8;
                                 step4();
                                 break;
                         }
 
                     }
-                    else if (y == 999)
+                    else if (singleReadCode == 999)
                     {
                         returnDataBox.AppendText(readone[8] + "\r" + "Total L1 :  " + Encoding.ASCII.GetString(readbuffer, 6, 10) + " kVarh\r");
                         returnDataBox.AppendText(strtemp);
                     }
-                    else if (y == 10)       //读L2无功电量 	
+                    else if (singleReadCode == 10)       //读L2无功电量 	
                     {
                         switch (ChVer())
                         {
@@ -2676,19 +2676,19 @@ namespace IEC1107C_4P
                             case 9:
                             case 10:
                                 strtemp = "T1 L2  " + zhuBack[52] + ":  " + Encoding.ASCII.GetString(readbuffer, 6, i1 - 6) + " kVarh" + Encoding.ASCII.GetString(readbuffer, i1, 1) + "\r" + "T2 L2  " + zhuBack[52] + ":  " + Encoding.ASCII.GetString(readbuffer, i1 + 1, i2) + " kVarh" + Encoding.ASCII.GetString(readbuffer, i1 + 1 + i2, 1) + "\r" + "T1 L2  " + zhuBack[53] + ":  " + Encoding.ASCII.GetString(readbuffer, i1 + 1 + i2 + 1, i3) + " kVarh" + Encoding.ASCII.GetString(readbuffer, i1 + 1 + i2 + 1 + i3, 1) + "\r" + "T2 L2  " + zhuBack[53] + ":  " + Encoding.ASCII.GetString(readbuffer, i1 + 1 + i2 + 1 + i3 + 1, i1 - 6) + " kVarh\r";      //根据i1确定总的位数不变
-                                y = 101010;      //再次查询L2的总表数
+                                singleReadCode = 101010;      //再次查询L2的总表数
                                 flowNo = 8;
                                 step4();
                                 break;
                         }
 
                     }
-                    else if (y == 101010)
+                    else if (singleReadCode == 101010)
                     {
                         returnDataBox.AppendText(readone[9] + "\r" + "Total L2 :  " + Encoding.ASCII.GetString(readbuffer, 6, 10) + " kVarh\r");
                         returnDataBox.AppendText(strtemp);
                     }
-                    else if (y == 11)       //读L3无功电量
+                    else if (singleReadCode == 11)       //读L3无功电量
                     {
                         switch (ChVer())
                         {
@@ -2706,42 +2706,42 @@ namespace IEC1107C_4P
                             case 9:
                             case 10:
                                 strtemp = "T1 L3  " + zhuBack[52] + ":  " + Encoding.ASCII.GetString(readbuffer, 6, i1 - 6) + " kVarh" + Encoding.ASCII.GetString(readbuffer, i1, 1) + "\r" + "T2 L3  " + zhuBack[52] + ":  " + Encoding.ASCII.GetString(readbuffer, i1 + 1, i2) + " kVarh" + Encoding.ASCII.GetString(readbuffer, i1 + 1 + i2, 1) + "\r" + "T1 L3  " + zhuBack[53] + ":  " + Encoding.ASCII.GetString(readbuffer, i1 + 1 + i2 + 1, i3) + " kVarh" + Encoding.ASCII.GetString(readbuffer, i1 + 1 + i2 + 1 + i3, 1) + "\r" + "T2 L3  " + zhuBack[53] + ":  " + Encoding.ASCII.GetString(readbuffer, i1 + 1 + i2 + 1 + i3 + 1, i1 - 6) + " kVarh\r";      //根据i1确定总的位数不变
-                                y = 111111;      //再次查询L3的总表数
+                                singleReadCode = 111111;      //再次查询L3的总表数
                                 flowNo = 8;
                                 step4();
                                 break;
                         }
                     }
-                    else if (y == 111111)
+                    else if (singleReadCode == 111111)
                     {
                         returnDataBox.AppendText(readone[10] + "\r" + "Total L3 :  " + Encoding.ASCII.GetString(readbuffer, 6, 10) + " kVarh\r");
                         returnDataBox.AppendText(strtemp);
                     }
-                    else if (y == 12)       //读正反转无功电量
+                    else if (singleReadCode == 12)       //读正反转无功电量
                     {
                         returnDataBox.AppendText(readone[11] + "\r" + readone[11] + "  " + Encoding.ASCII.GetString(readbuffer, 6, i1 - 6) + " kVarh" + Encoding.ASCII.GetString(readbuffer, i1, 1) + "\r" + "T1  " + readone[11] + " " + Encoding.ASCII.GetString(readbuffer, i1 + 1, i2) + " kVarh" + Encoding.ASCII.GetString(readbuffer, i1 + 1 + i2, 1) + "\r" + "T2  " + readone[11] + " " + Encoding.ASCII.GetString(readbuffer, i1 + 1 + i2 + 1, i1 - 6) + " kVarh\r");
                     }
-                    else if (y == 13)       //读电压
+                    else if (singleReadCode == 13)       //读电压
                     {
                         returnDataBox.AppendText(readone[12] + "\r" + "L1:  " + Encoding.ASCII.GetString(readbuffer, 6, i1 - 6) + " V\r" + "L2:  " + Encoding.ASCII.GetString(readbuffer, i1 + 1, i2) + " V\r" + "L3:  " + Encoding.ASCII.GetString(readbuffer, i1 + 1 + i2 + 1, i1 - 6) + " V\r");
                     }
-                    else if (y == 14)       //读电流
+                    else if (singleReadCode == 14)       //读电流
                     {
                         returnDataBox.AppendText(readone[13] + "\r" + "L1:  " + Encoding.ASCII.GetString(readbuffer, 6, i1 - 6) + " A\r" + "L2:  " + Encoding.ASCII.GetString(readbuffer, i1 + 1, i2) + " A\r" + "L3:  " + Encoding.ASCII.GetString(readbuffer, i1 + 1 + i2 + 1, i1 - 6) + " A\r");
                     }
-                    else if (y == 15)       //读有功功率
+                    else if (singleReadCode == 15)       //读有功功率
                     {
                         returnDataBox.AppendText(readone[14] + "\r" + readmore[5] + ":  " + Encoding.ASCII.GetString(readbuffer, 6, i1 - 6) + " kW\r" + "L1:  " + Encoding.ASCII.GetString(readbuffer, i1 + 1, i2) + " kW\r" + "L2:  " + Encoding.ASCII.GetString(readbuffer, i1 + 1 + i2 + 1, i3) + " kW\r" + "L3:  " + Encoding.ASCII.GetString(readbuffer, i1 + 1 + i2 + 1 + i3 + 1, i1 - 6) + " kW\r");
                     }
-                    else if (y == 36)       //读无功功率
+                    else if (singleReadCode == 36)       //读无功功率
                     {
                         returnDataBox.AppendText("Total/L1/L2/L3Reactive power" + "\r" + readmore[5] + ":  " + Encoding.ASCII.GetString(readbuffer, 6, i1 - 6) + " kvar\r" + "L1:  " + Encoding.ASCII.GetString(readbuffer, i1 + 1, i2) + " kvar\r" + "L2:  " + Encoding.ASCII.GetString(readbuffer, i1 + 1 + i2 + 1, i3) + " kvar\r" + "L3:  " + Encoding.ASCII.GetString(readbuffer, i1 + 1 + i2 + 1 + i3 + 1, i1 - 6) + " kvar\r");
                     }
-                    else if (y == 16)       //读视在功率
+                    else if (singleReadCode == 16)       //读视在功率
                     {
                         returnDataBox.AppendText(readone[15] + "\r" + readmore[5] + ":  " + Encoding.ASCII.GetString(readbuffer, 6, i1 - 6) + " kVA\r" + "L1:  " + Encoding.ASCII.GetString(readbuffer, i1 + 1, i2) + " kVA\r" + "L2:  " + Encoding.ASCII.GetString(readbuffer, i1 + 1 + i2 + 1, i3) + " kVA\r" + "L3:  " + Encoding.ASCII.GetString(readbuffer, i1 + 1 + i2 + 1 + i3 + 1, i1 - 6) + " kVA\r");
                     }
-                    else if (y == 17)       //读功率因数
+                    else if (singleReadCode == 17)       //读功率因数
                     {
                         switch (ChVer())
                         {
@@ -2762,18 +2762,18 @@ namespace IEC1107C_4P
                         }
 
                     }
-                    else if (y == 18)       //读频率
+                    else if (singleReadCode == 18)       //读频率
                     {
                         // Frequency and several items below replace returnDataBox.Text instead of
                         // appending, so any earlier output is lost.
                         returnDataBox.Text = readone[17] + ":  " + Encoding.ASCII.GetString(readbuffer, 6, 5) + " Hz";
                     }
-                    else if (y == 19)       //读合并代码 
+                    else if (singleReadCode == 19)       //读合并代码 
                     {
 
                         // Pre-write check for the code setting. A meter already at code 10 is left
                         // unchanged. Otherwise the write sequence starts from sign-on (flowNo 9),
-                        // and u is still 3 from write_btn_Click.
+                        // and settingCode is still 3 from write_btn_Click.
                         if (CBflag)
                         {
                             CBflag = false;
@@ -2781,7 +2781,7 @@ namespace IEC1107C_4P
                                 MessageBox.Show("This meter was set to code " + "10" + " and cannot be changed to another code setting");
                             else
                             {
-                                cl = 0;
+                                activeTimer = 0;
                                 timeCount = 0;
                                 timerOut.Start();
                                 read_1_btn.Enabled = false;
@@ -2823,11 +2823,11 @@ namespace IEC1107C_4P
                             }
                         }
                     }
-                    else if (y == 20)       //读光耦脉冲输出
+                    else if (singleReadCode == 20)       //读光耦脉冲输出
                     {
                         returnDataBox.Text = readone[19] + ":  " + Encoding.ASCII.GetString(readbuffer, 6, 9) + " imp/kWh";
                     }
-                    else if (y == 21)       //读CT比例
+                    else if (singleReadCode == 21)       //读CT比例
                     {
 
                         if (ChVer() < 9)
@@ -2836,7 +2836,7 @@ namespace IEC1107C_4P
                         }
                         else returnDataBox.Text = readone[21] + ":  " + Encoding.ASCII.GetString(readbuffer, 6, 6);
                     }
-                    else if (y == 22)       //读版本号
+                    else if (singleReadCode == 22)       //读版本号
                     {
                         // Raddr 0 means an ordinary version read, which is only shown. During
                         // discovery the version is used to look up the firmware level.
@@ -2874,18 +2874,18 @@ namespace IEC1107C_4P
                             ver_lb.Text = bmv;
                         }
                     }
-                    else if (y == 23)       //读LCD循环时间
+                    else if (singleReadCode == 23)       //读LCD循环时间
                     {
                         returnDataBox.Text = readone[23] + ":  " + "\r" + "     " + int.Parse(Encoding.ASCII.GetString(readbuffer, 6, 2)) + " s";
                     }
-                    else if (y == 24)       //读LCD显示项目
+                    else if (singleReadCode == 24)       //读LCD显示项目
                     {
                         for (int i = 0; i < readbuffer.Length - 9; i++)
                         {
                             returnDataBox.AppendText(zhuBack[54] + ":  " + (i + 1) + "  " + flag(int.Parse(Encoding.ASCII.GetString(readbuffer, 6 + i, 1))) + '\r');
                         }
                     }
-                    else if (y == 25)       //读波特率
+                    else if (singleReadCode == 25)       //读波特率
                     {
                         if (int.Parse(Encoding.ASCII.GetString(readbuffer, 6, 1)) == 1)
                         {
@@ -2912,11 +2912,11 @@ namespace IEC1107C_4P
                             returnDataBox.AppendText(readone[25] + ":  " + "300");
                         }
                     }
-                    else if (y == 26)       //读ModbusID
+                    else if (singleReadCode == 26)       //读ModbusID
                     {
                         returnDataBox.AppendText(readone[26] + ":  " + Encoding.ASCII.GetString(readbuffer, 6, 3));
                     }
-                    else if (y == 27)       //读相线
+                    else if (singleReadCode == 27)       //读相线
                     {
                         returnDataBox.AppendText(readone[27] + ":  " + '\r');
                         if (int.Parse(Encoding.ASCII.GetString(readbuffer, 6, 1)) == 1)
@@ -2960,31 +2960,31 @@ namespace IEC1107C_4P
                             returnDataBox.AppendText(zhuBack[28] + " " + zhuBack[30] + "\r");
                         }
                     }
-                    else if (y == 28)       //读可按键操作电量
+                    else if (singleReadCode == 28)       //读可按键操作电量
                     {
                         returnDataBox.AppendText(readone[28] + ":  " + Encoding.ASCII.GetString(readbuffer, 6, 9) + " kWh");
                     }
-                    else if (y == 32)       //读象限
+                    else if (singleReadCode == 32)       //读象限
                     {
                         returnDataBox.AppendText("Quadrant: " + "Total: " + Encoding.ASCII.GetString(readbuffer, 6, 1) + ", L1: " + Encoding.ASCII.GetString(readbuffer, 7, 1) + ", L2: " + Encoding.ASCII.GetString(readbuffer, 8, 1) + ", L3: " + Encoding.ASCII.GetString(readbuffer, 9, 1) + "\n");
                     }
-                    else if (y == 34)       //读tariff
+                    else if (singleReadCode == 34)       //读tariff
                     {
                         returnDataBox.AppendText("Set Tariff: " + "T" + Encoding.ASCII.GetString(readbuffer, 6, 1) + "\n");
                     }
-                    else if (y == 33)       //读powerdown次数
+                    else if (singleReadCode == 33)       //读powerdown次数
                     {
                         returnDataBox.AppendText("Powerdown Count: " + Encoding.ASCII.GetString(readbuffer, 6, 4) + "\n");
                     }
-                    else if (y == 35)       //读LCDpassword
+                    else if (singleReadCode == 35)       //读LCDpassword
                     {
                         returnDataBox.AppendText("LCD Password: " + Encoding.ASCII.GetString(readbuffer, 6, 4) + "\n");
                     }
-                    else if (y == 29)       //读通讯地址
+                    else if (singleReadCode == 29)       //读通讯地址
                     {
                         // Raddr 1 means this read is part of "Read meter address". The address
                         // goes into address_edt, and the chain goes straight on to read the
-                        // version (y = 22) on the same session.
+                        // version (singleReadCode = 22) on the same session.
                         if (Raddr == 0)//读地址
                         {
                             returnDataBox.AppendText(readone[29] + ":  " + Encoding.ASCII.GetString(readbuffer, 6, 8));
@@ -2993,12 +2993,12 @@ namespace IEC1107C_4P
                         {
                             address_edt.ForeColor = System.Drawing.Color.Green;
                             address_edt.Text = Encoding.ASCII.GetString(readbuffer, 6, 8);
-                            y = 22;
+                            singleReadCode = 22;
                             flowNo = 8;
                             step4();
                         }
                     }
-                    else if (y == 30)//相线
+                    else if (singleReadCode == 30)//相线
                     {
                         string cx = Encoding.ASCII.GetString(readbuffer, 6, 1);
                         if (cx == "1")
@@ -3009,7 +3009,7 @@ namespace IEC1107C_4P
                             returnDataBox.AppendText(readone[30] + " " + "Odd" + "\r");
 
                     }
-                    else if (y == 31)
+                    else if (singleReadCode == 31)
                     {
                         string cx = Encoding.ASCII.GetString(readbuffer, 6, 1);
                         if (cx == "0")
@@ -3047,33 +3047,33 @@ namespace IEC1107C_4P
                         if (byteEquals(right_buf1, readbuffer))
                         {
                             type_lb.Text = "PRO380-S DC";
-                            // The write path updates s2t but not isV, unlike the two read paths.
-                            s2t = 1;
+                            // The write path updates modelGroup but not hasPhaseLine, unlike the two read paths.
+                            modelGroup = 1;
                         }
                         else if (byteEquals(right_buf2, readbuffer))
                         {
                             type_lb.Text = "PRO380-Mod DC";
-                            s2t = 2;
+                            modelGroup = 2;
                         }
                         else if (byteEquals(right_buf3, readbuffer))
                         {
                             type_lb.Text = "PRO380-Mb DC";
-                            s2t = 2;
+                            modelGroup = 2;
                         }
                         else if (byteEquals(right_buf4, readbuffer))
                         {
                             type_lb.Text = "PRO380-S CT";
-                            s2t = 3;
+                            modelGroup = 3;
                         }
                         else if (byteEquals(right_buf5, readbuffer))
                         {
                             type_lb.Text = "PRO380-Mod CT";
-                            s2t = 0;
+                            modelGroup = 0;
                         }
                         else if (byteEquals(right_buf6, readbuffer))
                         {
                             type_lb.Text = "PRO380-Mb CT";
-                            s2t = 0;
+                            modelGroup = 0;
                         }
                     }
                     _4P_rbtn.Checked = true;
@@ -3089,9 +3089,9 @@ namespace IEC1107C_4P
                     read_btn.Enabled = true;
                     write_btn.Enabled = true;
                     flowNo = 0;
-                    if (cl == 0)
+                    if (activeTimer == 0)
                         timerOut.Stop();
-                    else if (cl == 1)
+                    else if (activeTimer == 1)
                         timer1.Stop();
                     MessageBox.Show(zhuBack[14]);
                 }
@@ -3101,9 +3101,9 @@ namespace IEC1107C_4P
                     read_btn.Enabled = true;
                     write_btn.Enabled = true;
                     flowNo = 0;
-                    if (cl == 0)
+                    if (activeTimer == 0)
                         timerOut.Stop();
-                    else if (cl == 1)
+                    else if (activeTimer == 1)
                         timer1.Stop();
                     MessageBox.Show(zhuBack[15]);
                 }
@@ -3121,9 +3121,9 @@ namespace IEC1107C_4P
                     read_btn.Enabled = true;
                     write_btn.Enabled = true;
                     flowNo = 0;
-                    if (cl == 0)
+                    if (activeTimer == 0)
                         timerOut.Stop();
-                    else if (cl == 1)
+                    else if (activeTimer == 1)
                         timer1.Stop();
                     MessageBox.Show(zhuBack[16]);
                 }
@@ -3143,9 +3143,9 @@ namespace IEC1107C_4P
                     read_btn.Enabled = true;
                     write_btn.Enabled = true;
                     flowNo = 0;
-                    if (cl == 0)
+                    if (activeTimer == 0)
                         timerOut.Stop();
-                    else if (cl == 1)
+                    else if (activeTimer == 1)
                         timer1.Stop();
                     MessageBox.Show(zhuBack[36]);
                 }
@@ -3160,9 +3160,9 @@ namespace IEC1107C_4P
                     read_btn.Enabled = true;
                     write_btn.Enabled = true;
                     flowNo = 0;
-                    if (cl == 0)
+                    if (activeTimer == 0)
                         timerOut.Stop();
-                    else if (cl == 1)
+                    else if (activeTimer == 1)
                         timer1.Stop();
                     MessageBox.Show(zhuBack[37]);
                 }
@@ -3172,9 +3172,9 @@ namespace IEC1107C_4P
                     read_btn.Enabled = true;
                     write_btn.Enabled = true;
                     flowNo = 0;
-                    if (cl == 0)
+                    if (activeTimer == 0)
                         timerOut.Stop();
-                    else if (cl == 1)
+                    else if (activeTimer == 1)
                         timer1.Stop();
                     MessageBox.Show(zhuBack[38]);
                 }
@@ -3458,7 +3458,7 @@ namespace IEC1107C_4P
             if (_4P_rbtn.Checked)
             {
                 rec_lab.Text = " 4P ";
-                cs = 1;
+                clearSelectTicks = 1;
                 comboBox2.Enabled = true;
                 comboBox1.Enabled = true;
                 set_edt.Enabled = true;
@@ -3469,7 +3469,7 @@ namespace IEC1107C_4P
         }
         /// <summary>
         /// Rebuilds the single-read list, the setting list and the multi-read dialog for the
-        /// current model (s2t, isV) and firmware level (ChVer). Items the meter lacks are left out,
+        /// current model (modelGroup, hasPhaseLine) and firmware level (ChVer). Items the meter lacks are left out,
         /// so choices are matched by text elsewhere, never by position.
         /// </summary>
         private void shibie_1P4P()      //软件识别版本
@@ -3500,17 +3500,17 @@ namespace IEC1107C_4P
             comboBox2.Items.Add(readone[18]);
             comboBox2.Items.Add(readone[19]);
             comboBox2.Items.Add(readone[20]);
-            if (s2t == 0 || s2t == 3)//2p表才有此命令字
+            if (modelGroup == 0 || modelGroup == 3)//2p表才有此命令字
                 comboBox2.Items.Add(readone[21]);
             comboBox2.Items.Add(readone[22]);
             comboBox2.Items.Add(readone[23]);
             comboBox2.Items.Add(readone[24]);
-            if (s2t == 0 || s2t == 2)//MK30没有430和431
+            if (modelGroup == 0 || modelGroup == 2)//MK30没有430和431
             {
                 comboBox2.Items.Add(readone[25]);
                 comboBox2.Items.Add(readone[26]);
             }
-            if (isV == 1)
+            if (hasPhaseLine == 1)
             {
                 comboBox2.Items.Add(readone[30]);
             }
@@ -3537,12 +3537,12 @@ namespace IEC1107C_4P
             comboBox1.Items.Add(sets[2]);
             comboBox1.Items.Add(sets[3]);
             comboBox1.Items.Add(sets[4]);
-            if (s2t == 0 || s2t == 2)//MK30没有433和434
+            if (modelGroup == 0 || modelGroup == 2)//MK30没有433和434
             {
                 comboBox1.Items.Add(sets[5]);
                 comboBox1.Items.Add(sets[6]);
             }
-            if (isV == 1)
+            if (hasPhaseLine == 1)
             {
                 comboBox1.Items.Add(sets[7]);
             }
@@ -3580,7 +3580,7 @@ namespace IEC1107C_4P
             select.checkBox18.Text = readmore[11];        //频率
             select.checkBox19.Text = readmore[12];        //合并代码
             select.checkBox20.Text = readmore[13];        //光耦脉冲输出
-            if (s2t == 0 || s2t == 3)
+            if (modelGroup == 0 || modelGroup == 3)
             {
                 select.checkBox21.Text = readmore[14];    //CT比例，2P表才有
                 select.checkBox21.Visible = true;
@@ -3592,14 +3592,14 @@ namespace IEC1107C_4P
             select.checkBox22.Text = readmore[15];        //版本号
             select.checkBox23.Text = readmore[16];        //LCD循环时间
             select.checkBox24.Text = readmore[17];        //LCD显示内容
-            if (s2t == 0 || s2t == 2)                   //MK30电表没有波特率和MODBUS
+            if (modelGroup == 0 || modelGroup == 2)                   //MK30电表没有波特率和MODBUS
             {
                 select.checkBox25.Visible = true;
                 select.checkBox26.Visible = true;
                 select.checkBox25.Text = readmore[18];        //波特率
                 select.checkBox26.Text = readmore[19];    //Modbus  MbusID
             }
-            else if (s2t == 1 || s2t == 3)
+            else if (modelGroup == 1 || modelGroup == 3)
             {
                 select.checkBox25.Visible = false;
                 select.checkBox26.Visible = false;
@@ -3609,7 +3609,7 @@ namespace IEC1107C_4P
             select.checkBox27.Visible = true;
             select.checkBox28.Visible = true;
             select.checkBox29.Text = readmore[22];        //电表地址
-            if (isV == 1)
+            if (hasPhaseLine == 1)
             {
                 select.checkBox30.Visible = true;
                 select.checkBox30.Text = readmore[23];
@@ -3644,9 +3644,9 @@ namespace IEC1107C_4P
                 select.checkBox36.Visible = false;
             }
             choose_btn.Enabled = true;
-            // cs is set to 1 only through _4P_rbtn. choose_btn sets it to 0 first, so rebuilding
+            // clearSelectTicks is set to 1 only through _4P_rbtn. choose_btn sets it to 0 first, so rebuilding
             // the lists from there keeps the user's ticks.
-            if (cs == 1)
+            if (clearSelectTicks == 1)
             {
                 select.checkBox1.Checked = false;
                 select.checkBox2.Checked = false;
@@ -3686,7 +3686,7 @@ namespace IEC1107C_4P
             }
         }
         /// <summary>
-        /// Starts discovery: read the address (y 29), then the version (y 22). Type, version and
+        /// Starts discovery: read the address (singleReadCode 29), then the version (singleReadCode 22). Type, version and
         /// the item lists are cleared first and rebuilt from the replies.
         /// </summary>
         private void getadd_btn_Click(object sender, EventArgs e)
@@ -3699,12 +3699,12 @@ namespace IEC1107C_4P
             address_edt.ForeColor = System.Drawing.Color.Red;
             address_edt.Text = "Waiting...";
             t_cmd.Clear();
-            y = 29;
+            singleReadCode = 29;
             read_1_btn.Enabled = false;
             read_btn.Enabled = false;
             write_btn.Enabled = false;
             timeCount = 0;
-            cl = 0;
+            activeTimer = 0;
             timerOut.Start();
             flowNo = 5;
             // Clears the cached level so ChVer looks it up again for the newly found meter.
