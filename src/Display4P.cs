@@ -350,8 +350,7 @@ namespace IEC1107C_4P
                     }
                 }
                 serialport.DiscardInBuffer();//清除接收流
-                byte[] readbuffer = null;
-                readbuffer = rcvBytes.ToArray();
+                byte[] readbuffer = rcvBytes.ToArray();
                 serialport.DiscardInBuffer();//清除接收流
                 int len = readbuffer.Length;
                 if (len > 0)

@@ -1431,8 +1431,7 @@ namespace IEC1107C_4P
                         System.Threading.Thread.Sleep(50);
                 }
                 serialport.DiscardInBuffer();
-                byte[] reMsgBuf = null;
-                reMsgBuf = rcvBytes.ToArray();
+                byte[] reMsgBuf = rcvBytes.ToArray();
 
                 serialport.DiscardInBuffer();
                 int numBytesRead = reMsgBuf.Length;
@@ -1468,7 +1467,6 @@ namespace IEC1107C_4P
         /// </summary>
         private void DataProcess(byte[] readbuffer, int len)
         {
-            string receivedata = String.Empty;
             if (flowNo == 1) //flowNo为1 step01 串口有数据时交给《第二》处理
             {
                 byte[] right_buf1 = { 0x2F, 0x41, 0x53, 0x0D, 0x0A };
@@ -2850,21 +2848,17 @@ namespace IEC1107C_4P
                             // Reading the version during address discovery sets ChSum. ChVer and
                             // shibie_1P4P then rebuild the item lists for this meter's level.
                             ChSum = Encoding.ASCII.GetString(readbuffer, 6, 8).ToUpper();
-                            int i = 0;
-                            foreach (string x in Vers)
+                            foreach (string ver in Vers)
                             {
-                                string temp = x.ToString();
                                 // Unlike ChVer, this compare is done without Trim, so an entry
                                 // with spaces around the checksum shows "other version" here while
                                 // ChVer may still match it.
-                                if (ChSum == temp.Split(':')[1])
+                                if (ChSum == ver.Split(':')[1])
                                 {
-                                    _mVer = temp.Split(':')[0];
+                                    _mVer = ver.Split(':')[0];
                                     bmv = _mVer + ":" + ChSum;
                                     break;
                                 }
-                                else
-                                    i++;
                             }
                             if (bmv == "")
                                 bmv = "other version";
