@@ -1316,8 +1316,8 @@ namespace IEC1107C_4P
                     buff.AddRange(Encoding.ASCII.GetBytes(sooutput_cb.Text));
                     break;
                 case 4:
-                    // The pulse-output value is prefixed with one extra byte, so the 2-digit input
-                    // becomes a 3-character field.
+                    // The pulse-output value is prefixed with one extra byte, so the 8-character
+                    // choice (such as 01000.00) becomes a 9-character field.
                     buff.AddRange(new byte[] { 0x30, 0x30, 0x3E, 0x30, 0x28, 0x30 });
                     buff.AddRange(Encoding.ASCII.GetBytes(sooutput_cb.Text));
                     break;
